@@ -182,8 +182,8 @@ namespace szakdolgozat_tabcontrollal
         {
             osszeskor.Clear();
             osszeskorlevon.Clear();
-            this.Width = 30;
-            this.Height = 30;
+            Width = 30;
+            Height = 30;
             int maxXpos = pctcanvas.Size.Width / Width;
             int maxYpos = pctcanvas.Size.Height / Height;
             if (nehezseg != 0)
@@ -206,7 +206,7 @@ namespace szakdolgozat_tabcontrollal
             Snake.Clear();
             Circle head = new Circle { X = 8, Y = 5 };
             Snake.Add(head);
-            Settings();
+            jatekbeallitas();
             label23.Text = "Pontszám: " + Score;
             etelgeneral();
             stopwatch4.Start();
@@ -215,7 +215,7 @@ namespace szakdolgozat_tabcontrollal
             label23.Visible = true;
         }
 
-        private void Settings()
+        private void jatekbeallitas()
         {
             switch (nehezseg)
             {
