@@ -644,88 +644,7 @@ namespace szakdolgozat_tabcontrollal
             // the user's own text for the current user.
             if (tabControl1.SelectedTab == tabPage9)
             {
-
-                label24.Visible = false;
-                label23.Visible = false;
-                label17.Visible = false;
-                textBox7.Visible = false;
-                textBox9.Visible = false;
-                label19.Visible = false;
-                label21.Visible = false;
-                label22.Visible = false;
-                textBox11.Visible = false;
-                textBox10.Visible = false;
-                // The image indexes pair each picture box with one direction; the labels next to
-                // them show the key bound to that direction.
-                pictureBox1.Image = imageList3.Images[0];
-                pictureBox2.Image = imageList3.Images[2];
-                pictureBox3.Image = imageList3.Images[1];
-                pictureBox6.Image = imageList3.Images[3];
-                label31.Text = charfel.ToString();
-                label32.Text = charbalra.ToString();
-                label34.Text = charle.ToString();
-                label33.Text = charjobbra.ToString();
-                label30.Visible = false;
-                SQLiteConnection m_dbConnection6 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-                string selectsql = "SELECT max(highscore) FROM jatek WHERE felhasznaloazonosito=@azonosito";
-                if (selectsql == null)
-                {
-                    selectsql = "";
-                }
-
-                m_dbConnection6.Open();
-                SQLiteCommand command6 = new SQLiteCommand(selectsql, m_dbConnection6);
-                command6.Parameters.AddWithValue("@azonosito", szakdolgozat_tabcontrollal.Properties.Settings.Default.aktualisfelhasznaloorzo);
-                // max() yields one row even when the user has no games, holding DBNull; this check
-                // keeps Convert.ToInt32 from throwing on it. The query is executed a second time
-                // to read the value.
-                if (command6.ExecuteScalar() != DBNull.Value)
-                {
-                    highscore = Convert.ToInt32(command6.ExecuteScalar());
-                }
-                // The subquery takes the largest játékazonosito over all users, not just this one,
-                // so when that latest row belongs to someone else this query finds no row at all.
-                // ExecuteScalar then returns null rather than DBNull, the else branch runs, the
-                // cast yields null, and the IsNullOrEmpty check below turns it into an empty
-                // string.
-                string selectsql1 = "SELECT userszoveg FROM jatek WHERE felhasznaloazonosito=@azonosito and játékazonosito=(SELECT max(játékazonosito) from jatek )";
-
-                SQLiteCommand commandos1 = new SQLiteCommand(selectsql1, m_dbConnection6);
-                commandos1.Parameters.AddWithValue("@azonosito", szakdolgozat_tabcontrollal.Properties.Settings.Default.aktualisfelhasznaloorzo);
-                if (commandos1.ExecuteScalar() == DBNull.Value)
-                {
-                    // The connection is closed in both branches before any control is touched.
-                    m_dbConnection6.Close();
-                }
-                else
-                {
-                    userszovege = (string)commandos1.ExecuteScalar();
-                    m_dbConnection6.Close();
-                    // An empty stored text disables both game text buttons; a non-empty one is
-                    // loaded with jatekszoveg and shown in the text box.
-                    if (string.IsNullOrEmpty(userszovege))
-                    {
-                        userszovege = "";
-                        button14.Enabled = false;
-                        button13.Enabled = false;
-                    }
-                    else
-                    {
-                        jatekszoveg();
-                        textBox12.Text = userszovege;
-                        button13.Enabled = false;
-                    }
-                    // The best score label is only updated inside this branch, so it stays hidden
-                    // when the text query returned DBNull.
-                    if (highscore > 0)
-                    {
-                        label29.Text = "Eddigi legjobb eredmény: " + highscore.ToString();
-                        label29.Visible = true;
-                    }
-                }
-                tabpage9 = 1;
-                command6.Dispose();
-                commandos1.Dispose();
+                jatektabbetolt();
             }
 
 
@@ -741,8 +660,148 @@ namespace szakdolgozat_tabcontrollal
                 Text = "QWERTZ Felhasználó: " + felhasznalonev;
                 Refresh();
             }
+            // Later tab switches load their tab the way the lines above load the start tab, so the
+            // handler is attached only now.
+            tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             // A full blocking collection is forced once all startup work is done.
             GC.Collect();
+        }
+
+        /// <summary>
+        /// The game tab shows the direction key bindings and, when stored, the best score and the
+        /// user's own text for the current user.
+        /// </summary>
+        private void jatektabbetolt()
+        {
+            label24.Visible = false;
+            label23.Visible = false;
+            label17.Visible = false;
+            textBox7.Visible = false;
+            textBox9.Visible = false;
+            label19.Visible = false;
+            label21.Visible = false;
+            label22.Visible = false;
+            textBox11.Visible = false;
+            textBox10.Visible = false;
+            // The image indexes pair each picture box with one direction; the labels next to
+            // them show the key bound to that direction.
+            pictureBox1.Image = imageList3.Images[0];
+            pictureBox2.Image = imageList3.Images[2];
+            pictureBox3.Image = imageList3.Images[1];
+            pictureBox6.Image = imageList3.Images[3];
+            label31.Text = charfel.ToString();
+            label32.Text = charbalra.ToString();
+            label34.Text = charle.ToString();
+            label33.Text = charjobbra.ToString();
+            label30.Visible = false;
+            SQLiteConnection m_dbConnection6 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+            string selectsql = "SELECT max(highscore) FROM jatek WHERE felhasznaloazonosito=@azonosito";
+            if (selectsql == null)
+            {
+                selectsql = "";
+            }
+
+            m_dbConnection6.Open();
+            SQLiteCommand command6 = new SQLiteCommand(selectsql, m_dbConnection6);
+            command6.Parameters.AddWithValue("@azonosito", szakdolgozat_tabcontrollal.Properties.Settings.Default.aktualisfelhasznaloorzo);
+            // max() yields one row even when the user has no games, holding DBNull; this check
+            // keeps Convert.ToInt32 from throwing on it. The query is executed a second time
+            // to read the value.
+            if (command6.ExecuteScalar() != DBNull.Value)
+            {
+                highscore = Convert.ToInt32(command6.ExecuteScalar());
+            }
+            // The subquery takes the largest játékazonosito over all users, not just this one,
+            // so when that latest row belongs to someone else this query finds no row at all.
+            // ExecuteScalar then returns null rather than DBNull, the else branch runs, the
+            // cast yields null, and the IsNullOrEmpty check below turns it into an empty
+            // string.
+            string selectsql1 = "SELECT userszoveg FROM jatek WHERE felhasznaloazonosito=@azonosito and játékazonosito=(SELECT max(játékazonosito) from jatek )";
+
+            SQLiteCommand commandos1 = new SQLiteCommand(selectsql1, m_dbConnection6);
+            commandos1.Parameters.AddWithValue("@azonosito", szakdolgozat_tabcontrollal.Properties.Settings.Default.aktualisfelhasznaloorzo);
+            if (commandos1.ExecuteScalar() == DBNull.Value)
+            {
+                // The connection is closed in both branches before any control is touched.
+                m_dbConnection6.Close();
+            }
+            else
+            {
+                userszovege = (string)commandos1.ExecuteScalar();
+                m_dbConnection6.Close();
+                // An empty stored text disables both game text buttons; a non-empty one is
+                // loaded with jatekszoveg and shown in the text box.
+                if (string.IsNullOrEmpty(userszovege))
+                {
+                    userszovege = "";
+                    button14.Enabled = false;
+                    button13.Enabled = false;
+                }
+                else
+                {
+                    jatekszoveg();
+                    textBox12.Text = userszovege;
+                    button13.Enabled = false;
+                }
+                // The best score label is only updated inside this branch, so it stays hidden
+                // when the text query returned DBNull.
+                if (highscore > 0)
+                {
+                    label29.Text = "Eddigi legjobb eredmény: " + highscore.ToString();
+                    label29.Visible = true;
+                }
+            }
+            tabpage9 = 1;
+            command6.Dispose();
+            commandos1.Dispose();
+        }
+
+        /// <summary>
+        /// Tabváltáskor megjegyzi a fület, a billentyűzetet a proba fülekre teszi, és bejelentkezésenként
+        /// egyszer betölti a fülek adatait, ahogy a konstruktor az induló fülét.
+        /// </summary>
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            szakdolgozat_tabcontrollal.Properties.Settings.Default.tabcontrolhely = tabControl1.SelectedIndex;
+            if (proba.Contains(tabControl1.SelectedIndex))
+            {
+                tabControl1.SelectedTab.Controls.Add(panel1);
+                panel1.Location = loc;
+                panel1.Visible = true;
+            }
+            if (tabControl1.SelectedTab == tabPage5 || tabControl1.SelectedTab == tabPage2)
+            {
+                ActiveControl = panel1;
+                pictureBox4.Image = imageList2.Images[0];
+                pictureBox5.Image = imageList2.Images[1];
+            }
+            if (tabControl1.SelectedTab == tabPage2)
+            {
+                richTextBox2.Clear();
+                elmeletvizsgal();
+            }
+            if (tabControl1.SelectedTab == tabPage6 && tabpage6 == 0)
+            {
+                karakterekgyakorlasaadat();
+                tabpage6 = 1;
+                ActiveControl = label2;
+            }
+            if (tabControl1.SelectedTab == tabPage7 && tabpage7 == 0)
+            {
+                ActiveControl = label7;
+                adatbaziskeres();
+                tabpage7 = 1;
+            }
+            if (tabControl1.SelectedTab == tabPage8 && tabpage8 == 0)
+            {
+                adatbaziskeres1();
+                ActiveControl = label26;
+                tabpage8 = 1;
+            }
+            if (tabControl1.SelectedTab == tabPage9 && tabpage9 == 0)
+            {
+                jatektabbetolt();
+            }
         }
     }
 }
