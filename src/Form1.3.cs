@@ -79,6 +79,35 @@ namespace szakdolgozat_tabcontrollal
             }
         }
 
+        /// <summary>
+        /// Vissza: az előző elméleti lépés, az előző lépés kiemelései és kézképei nélkül.
+        /// </summary>
+        private void button2_Click(object sender, EventArgs e)
+        {
+            elmelet--;
+            elmelettorol();
+            elmeletvizsgal();
+        }
+
+        /// <summary>
+        /// Tovább: a következő elméleti lépés, az előző lépés kiemelései és kézképei nélkül.
+        /// </summary>
+        private void button3_Click(object sender, EventArgs e)
+        {
+            elmelet++;
+            elmelettorol();
+            elmeletvizsgal();
+        }
+
+        private void elmelettorol()
+        {
+            richTextBox2.Clear();
+            melyik = ' ';
+            ApplyKeyColors();
+            pictureBox4.Image = imageList2.Images[0];
+            pictureBox5.Image = imageList2.Images[1];
+        }
+
         private void karaktervizsgalat()
         {
             // melyik still holds the character lit by the previous call. Resetting the zone
@@ -672,6 +701,19 @@ namespace szakdolgozat_tabcontrollal
                 richTextBox1.SelectionLength = richTextBox1.Text.Length;
                 richTextBox1.SelectionBackColor = Color.LightGray;
             }
+        }
+
+        /// <summary>
+        /// A visszaállított teljes szöveget szürkén mutatja a karaktergyakorlásban, és kiemeli az
+        /// első billentyűjét.
+        /// </summary>
+        private void egyenikarfeltolt()
+        {
+            richTextBox1.Text = teljes;
+            richTextBox1.SelectionStart = 0;
+            richTextBox1.SelectionLength = richTextBox1.Text.Length;
+            richTextBox1.SelectionBackColor = Color.LightGray;
+            karaktervizsgalat();
         }
 
         private void Form1_Load(object sender, EventArgs e)
