@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using szakdolgozat_tabcontrollal.Properties;
@@ -140,6 +141,123 @@ namespace szakdolgozat_tabcontrollal
 
 
 
+
+        /// <summary>
+        /// Befejez egy leckét: leállítja az időmérést, megkeresi a legtöbbet elhibázott karaktert,
+        /// elmenti az eredményt a felhasználó újabb próbálkozásaként, és kilistázza a következő leckét.
+        /// </summary>
+        private void leckeadatment()
+        {
+            stopwatch1.Stop();
+            timer2.Stop();
+            textBox1.Capture = false;
+            richTextBox3.Select(richTextBox3.Text.Length - 1, 1);
+            richTextBox3.SelectionBackColor = Color.Green;
+            helytelenkarakterek = helytelenkarakterek.ToLower().Replace(" ", "").Replace("\n", "").Replace("\r", "");
+            char ll = ' ';
+            int mutatoo = -1;
+            foreach (char x in helytelenkarakterek)
+            {
+                int szamlalo = helytelenkarakterek.Count(i => i == x);
+                if (mutatoo < szamlalo)
+                {
+                    mutatoo = szamlalo;
+                    ll = x;
+                }
+            }
+            if (helytelenkarakterek.Length > 0)
+            {
+                label38.Text = "A leggyakoribb helytelen karakter: " + ll;
+            }
+            SQLiteConnection lecke = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+            lecke.Open();
+            SQLiteCommand sorszam = new SQLiteCommand("SELECT count(*) FROM leckék WHERE leckeneve=@leckeneve and felhasznaloazonosito=@felhasznaloazonosito", lecke);
+            sorszam.Parameters.AddWithValue("@leckeneve", aktualisleckenev);
+            sorszam.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
+            int leckesorszama = Convert.ToInt32(sorszam.ExecuteScalar()) + 1;
+            SQLiteCommand cmd = new SQLiteCommand(@"insert into leckék(leckeneve, leckesorszama, Elteltido, Betumasodperc, Hibakszama, Helyeskarakterekszama, legtobbetelhibazottkarakter, aktualisido, elvegzett, felhasznalonev, felhasznaloazonosito) values(@leckeneve, @leckesorszama, @Elteltido, @Betumasodperc, @Hibakszama, @Helyeskarakterekszama, @legtobbetelhibazottkarakter, @aktualisido, @elvegzett, @felhasznalonev, @felhasznaloazonosito)", lecke);
+            cmd.Parameters.AddWithValue("@leckeneve", aktualisleckenev);
+            cmd.Parameters.AddWithValue("@leckesorszama", leckesorszama);
+            cmd.Parameters.AddWithValue("@Elteltido", stopwatch1.Elapsed);
+            cmd.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble((helyeskarakterek1 / (eltelt1 / 1000d)).ToString("0.00")));
+            cmd.Parameters.AddWithValue("@Hibakszama", (int)karakterhibak1);
+            cmd.Parameters.AddWithValue("@Helyeskarakterekszama", helyeskarakterek1);
+            cmd.Parameters.AddWithValue("@legtobbetelhibazottkarakter", ll.ToString());
+            cmd.Parameters.AddWithValue("@aktualisido", DateTime.Now);
+            cmd.Parameters.AddWithValue("@elvegzett", 1);
+            cmd.Parameters.AddWithValue("@felhasznalonev", felhasznalonev);
+            cmd.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
+            cmd.ExecuteNonQuery();
+            lecke.Close();
+            sorszam.Dispose();
+            cmd.Dispose();
+
+            ApplyKeyColors();
+            neenged1 = 1;
+            pictureBox4.Image = imageList2.Images[0];
+            pictureBox5.Image = imageList2.Images[1];
+            label16.Text = "Véget ért a lecke";
+            if (helyeskarakterek1 > 0)
+            {
+                lblbetumasodperc1.Text = "Betű/másodperc " + (helyeskarakterek1 / (eltelt1 / 1000d)).ToString("0.00");
+            }
+            lbltime1.Text = "Eltelt idő " + stopwatch1.Elapsed.ToString("mm':'ss':'fff");
+            stopwatch1.Reset();
+            btnstop1.Visible = false;
+            textBox1.ReadOnly = true;
+            listbox2feltolt();
+            button15.Visible = true;
+            button22.Visible = true;
+        }
+
+        /// <summary>
+        /// A lecke billentyűit ellenőrzi a teljes1 szöveg mutato1 helyén, a textBox3_KeyPress
+        /// párjaként; az utolsó helyes billentyű befejezi a leckét.
+        /// </summary>
+        private void textBox1_KeyPress(object sender, KeyPressEventArgs ex)
+        {
+            textbox2 = textbox2 + ex.KeyChar;
+
+            if (textbox2 != teljes1 && textBox1.ReadOnly == false)
+            {
+                if (textbox2[mutato1] == teljes1[mutato1])
+                {
+                    richTextBox3.Select(mutato1, 1);
+                    richTextBox3.SelectionBackColor = Color.Green;
+                    sorindex1 = richTextBox3.GetLineFromCharIndex(mutato1);
+                    if (sorindex1 == 1)
+                    {
+                        sorindexorzo1 = 0;
+                    }
+                    if (sorindex1 > 1 && (sorindex1 - sorindexorzo1) > 1)
+                    {
+                        sorindexorzo1 = (sorindex1 - 1);
+                        RichTextBoxScroller.ScrollLineDown(richTextBox3);
+                    }
+                    mutato1++;
+                    helyeskarakterek1++;
+                    label16.Text = "oké";
+                }
+                else
+                {
+                    textBox1.Capture = true;
+                    helytelenkarakterek = helytelenkarakterek + teljes1[mutato1];
+                    textbox2 = textbox2.Remove(textbox2.Length - 1);
+                    label16.Text = "hiba";
+                    ex.Handled = true;
+                    karakterhibak1++;
+                    lblhibakszama1.Text = "Hibák száma: " + karakterhibak1.ToString();
+                }
+                if (neenged1 < 1)
+                {
+                    karaktervizsgalat();
+                }
+            }
+            else if (textbox2 == teljes1 && textBox1.ReadOnly == false)
+            {
+                leckeadatment();
+            }
+        }
 
         /// <summary>
         /// Checks each keystroke against teljes at position mutato. A wrong key is taken back out
@@ -662,6 +780,29 @@ namespace szakdolgozat_tabcontrollal
                 stopwatch.Start();
                 textBox3.Visible = true;
                 textBox3.Select();
+            }
+        }
+
+        /// <summary>
+        /// A lecke szüneteltetése és folytatása, a btnstop_Click párja.
+        /// </summary>
+        private void btnstop1_Click(object sender, EventArgs e)
+        {
+            if (stopwatch1.IsRunning)
+            {
+                btnstop1.Text = "START";
+                timer2.Stop();
+                toolTip1.Active = true;
+                stopwatch1.Stop();
+                textBox1.Visible = false;
+            }
+            else
+            {
+                btnstop1.Text = "STOP";
+                timer2.Start();
+                stopwatch1.Start();
+                textBox1.Visible = true;
+                textBox1.Select();
             }
         }
 

@@ -492,6 +492,37 @@ namespace szakdolgozat_tabcontrollal
             button22.Visible = false;
         }
 
+        /// <summary>
+        /// Egy lecke kiválasztása: a következő billentyű betölti (Form1_KeyPress), a fejlődés
+        /// ablak pedig ennek a leckének az eredményeit mutatja.
+        /// </summary>
+        private void listBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (listBox2.SelectedItem == null)
+            {
+                return;
+            }
+            aktualisleckenev = listBox2.GetItemText(listBox2.SelectedItem);
+            tabellenor = 2;
+            leckeellenőr = 0;
+            neenged1 = 0;
+            megvan1 = 0;
+            mutato1 = 1;
+            charmutato1 = 0;
+            helyeskarakterek1 = 0;
+            karakterhibak1 = 0;
+            helytelenkarakterek = "";
+            stopwatch1.Reset();
+            button15.Visible = false;
+            label16.Text = "";
+            label38.Text = "";
+            lbltime1.Text = "Eltelt idő ";
+            lblbetumasodperc1.Text = "Betű/másodperc ";
+            lblhibakszama1.Text = "Hibák száma: ";
+            lblhelyeskarakterek1.Text = "Helyes karakterek száma ";
+            lblhibaszazalek1.Text = "Hibaszázalék ";
+        }
+
         private void Form1_MouseMove(object sender, MouseEventArgs e)
         {
 
