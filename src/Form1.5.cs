@@ -219,6 +219,65 @@ namespace szakdolgozat_tabcontrollal
             }            
         }
         #endregion
+        #region Billentyűk ellenőrzése
+        /// <summary>
+        /// Az első utáni billentyűket ellenőrzi a probana1 szöveg mutato3 helyén. Hibás billentyűnél
+        /// leptetes1 bekapcsolt állásában a karakter eldobódik és a hely marad, kikapcsolt állásában
+        /// megmarad pirosan, és a hely továbblép.
+        /// </summary>
+        private void textBox4_KeyPress(object sender, KeyPressEventArgs ex)
+        {
+            textbox3 = textbox3 + ex.KeyChar;
+            if (textbox3 != probana1 && textBox4.ReadOnly == false)
+            {
+                if (textbox3[mutato3] == probana1[mutato3])
+                {
+                    if (selection3 > 0)
+                    {
+                        selection3 = 0;
+                    }
+                    else
+                    {
+                        richTextBox5.Select(mutato3, 1);
+                        richTextBox5.SelectionBackColor = Color.Green;
+                    }
+                    sorindex3 = richTextBox5.GetLineFromCharIndex(mutato3);
+                    if (sorindex3 == 1)
+                    {
+                        sorindexorzo3 = 0;
+                    }
+                    if (sorindex3 > 1 && (sorindex3 - sorindexorzo3) > 1)
+                    {
+                        sorindexorzo3 = (sorindex3 - 1);
+                        RichTextBoxScroller.ScrollLineDown(richTextBox5);
+                    }
+                    mutato3++;
+                    helyeskarakterek3++;
+                    label11.Text = "Oké";
+                }
+                else
+                {
+                    textBox4.Capture = true;
+                    helytelenkarakterek3 += probana1[mutato3];
+                    richTextBox5.Select(mutato3, 1);
+                    richTextBox5.SelectionBackColor = Color.Red;
+                    selection3++;
+                    if (leptetes1 == true)
+                    {
+                        textbox3 = textbox3.Remove(textbox3.Length - 1);
+                        ex.Handled = true;
+                    }
+                    else
+                    {
+                        mutato3++;
+                    }
+                    label11.Text = "hiba";
+                    karakterhibak3++;
+                    ErrorCountLabel.Text = "Hibák száma: " + karakterhibak3;
+                }
+            }
+        }
+        #endregion
         #region Gyakorlás frissítése
         /// <summary>
         /// Refreshes the live statistics on each tick. eltelt3 is cached here and later reused by
@@ -265,6 +324,16 @@ namespace szakdolgozat_tabcontrollal
         private void menuStrip2_MouseClick(object sender, MouseEventArgs e)
         {
             leallit1();
+        }
+        /// <summary>
+        /// Szünetelteti a futó szöveggyakorlást, ahogy a btnstop3_Click szünet ága.
+        /// </summary>
+        private void leallit1()
+        {
+            if (stopwatch3.IsRunning == true)
+            {
+                btnstop3_Click(btnstop3, EventArgs.Empty);
+            }
         }
         #endregion
         #region gyakorlás elindítása
