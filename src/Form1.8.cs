@@ -559,5 +559,440 @@ namespace szakdolgozat_tabcontrollal
 			sQLiteCommand6.Dispose();
 			this.hibaszazalek();
 		}
+    
+
+		/// <summary>
+		/// A szavak fül gyakorlásának alaphelyzete, a ResetPractice párja: szöveget nem tölt be.
+		/// </summary>
+		private void tukroz()
+		{
+			this.timer3.Stop();
+			this.stopwatch2.Stop();
+			this.btnstop2.Text = "STOP";
+			this.btnstop2.Visible = false;
+			this.label40.Text = "";
+			this.textBox2.Visible = true;
+			this.textBox2.ReadOnly = true;
+			this.textBox2.Clear();
+			this.textBox2.Text = "Kezdj el gépelni a kezdéshez!";
+			this.mutato2 = 1;
+			this.helyeskarakterek2 = 0;
+			this.karakterhibak2 = 0.0;
+			this.megvan2 = 0;
+			this.lblhibakszama2.Text = "Hibák száma: ";
+			this.lblhelyeskarakterek2.Text = "Helyes karakterek száma: ";
+			this.lblbetumasodperc2.Text = "Betű/másodperc: ";
+			this.lblhibaszazalek2.Text = "Hibaszázalék: ";
+			this.lbltime2.Text = "Eltelt idő: ";
+			this.label9.Text = "";
+			this.probana = "";
+			this.textbox = "";
+			this.neenged2 = 0;
+			this.selection2 = 0;
+			this.hanyszor1 = 0;
+			this.richTextBox4.Text = "";
+			Array.Clear(this.szavaksz, 0, this.szavaksz.Length);
+			this.szavakteljes = "";
+			this.RetryIndex = 0;
+			this.hibásKarakterUtániKurzorLéptetésToolStripMenuItem.Enabled = true;
+		}
+
+		/// <summary>
+		/// Újrakezdés a beépített szavakkal: a checkedListBox1-ben bejelölt könnyű vagy nehéz fájlból.
+		/// </summary>
+		private void elindit()
+		{
+			this.tukroz();
+			this.checkedListBox1.Enabled = true;
+			if (this.checkedListBox1.GetItemCheckState(0) == CheckState.Checked && this.checkedListBox1.Visible)
+			{
+				this.utvonal = System.IO.Path.GetFullPath("könnyű.txt");
+			}
+			if (this.checkedListBox1.GetItemCheckState(1) == CheckState.Checked && this.checkedListBox1.Visible)
+			{
+				this.utvonal = System.IO.Path.GetFullPath("nehéz.txt");
+			}
+			this.szavakfeltolt();
+			this.ActiveControl = this.label15;
+		}
+
+		/// <summary>
+		/// Újrakezdés gomb: betöltött fájlnál a legutóbb megnyitott fájlból (szovegek1), vágólapnál
+		/// a legutóbbi vágólapszövegből (clipboard2), egyébként a beépített szavakkal.
+		/// </summary>
+		private void button4_Click(object sender, EventArgs e)
+		{
+			if (this.checkedListBox1.CheckedItems.Count < 1)
+			{
+				this.checkedListBox1.SetItemChecked(0, true);
+			}
+			this.fejlodeseltuntet1();
+			this.button19.Visible = false;
+			this.helytelenkarakterek2 = "";
+			if (this.utvonal != System.IO.Path.GetFullPath("könnyű.txt") && this.utvonal != System.IO.Path.GetFullPath("nehéz.txt"))
+			{
+				if (this.igaz == 0)
+				{
+					this.tukroz();
+					this.utvonal = this.szovegek1;
+					this.szavakfeltolt();
+				}
+				if (this.igaz == 1)
+				{
+					this.vagolapszavak(this.clipboard2);
+				}
+				this.ActiveControl = this.label15;
+			}
+			else
+			{
+				this.elindit();
+			}
+		}
+
+		/// <summary>
+		/// A vágólap szövegéből szavakat készít (kisbetű, írásjelek, "a" és "az" nélkül), és abból
+		/// rakja össze a gyakorló bekezdéseket, ahogy a menuitemhand.
+		/// </summary>
+		private void vagolapszavak(string szoveg)
+		{
+			this.utvonal = "";
+			this.clipboard = szoveg;
+			this.clipboard2 = szoveg;
+			this.igaz = 1;
+			this.tukroz();
+			this.textBox2.ReadOnly = true;
+			this.szavakteljes = szoveg.ToLower().Replace("!", "").Replace("?", "").Replace(".", "").Replace(",", "").Replace("-", "");
+			this.szavakteljes = this.szavakteljes.Replace(" a ", " ").Replace(" az ", " ").Replace("\r", " ").Replace("\n", " ");
+			this.szavaksz = this.szavakteljes.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+			this.szavakrandomizalasa();
+		}
+
+		private void btnstop2_Click(object sender, EventArgs e)
+		{
+			if (this.stopwatch2.IsRunning)
+			{
+				this.toolTip1.Active = true;
+				this.btnstop2.Text = "START";
+				this.timer3.Stop();
+				this.stopwatch2.Stop();
+				this.textBox2.Visible = false;
+			}
+			else
+			{
+				this.btnstop2.Text = "STOP";
+				this.timer3.Start();
+				this.stopwatch2.Start();
+				this.textBox2.Visible = true;
+				this.textBox2.Select();
+			}
+		}
+
+		/// <summary>
+		/// A szavak gyakorlásának élő adatai, a timer4_Tick párja; az eltelt2 értéket a befejezés is
+		/// használja.
+		/// </summary>
+		private void timer3_Tick(object sender, EventArgs e)
+		{
+			this.lbltime2.Text = "Eltelt idő " + this.stopwatch2.Elapsed.ToString("mm\\:ss\\:fff");
+			this.eltelt2 = (double)this.stopwatch2.ElapsedMilliseconds;
+			if (this.helyeskarakterek2 > 0)
+			{
+				this.lblbetumasodperc2.Text = "Betű/másodperc " + ((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
+				this.lblhibaszazalek2.Text = "Hibaszázalék " + (this.karakterhibak2 / this.helyeskarakterek2).ToString("0.00%");
+			}
+			this.lblhelyeskarakterek2.Text = "Helyes karakterek száma " + this.helyeskarakterek2;
+			this.lblhibakszama2.Text = "Hibák száma: " + this.karakterhibak2;
+		}
+
+		/// <summary>
+		/// Az első utáni billentyűket ellenőrzi a probana szöveg mutato2 helyén, a textBox4_KeyPress
+		/// párjaként, a leptetes beállítással.
+		/// </summary>
+		private void textBox2_KeyPress(object sender, KeyPressEventArgs ex)
+		{
+			this.textbox = this.textbox + ex.KeyChar;
+			if (this.textbox != this.probana && this.textBox2.ReadOnly == false)
+			{
+				if (this.textbox[this.mutato2] == this.probana[this.mutato2])
+				{
+					if (this.selection2 > 0)
+					{
+						this.selection2 = 0;
+					}
+					else
+					{
+						this.richTextBox4.Select(this.mutato2, 1);
+						this.richTextBox4.SelectionBackColor = Color.Green;
+					}
+					this.sorindex2 = this.richTextBox4.GetLineFromCharIndex(this.mutato2);
+					if (this.sorindex2 == 1)
+					{
+						this.sorindexorzo2 = 0;
+					}
+					if (this.sorindex2 > 1 && (this.sorindex2 - this.sorindexorzo2) > 1)
+					{
+						this.sorindexorzo2 = this.sorindex2 - 1;
+						RichTextBoxScroller.ScrollLineDown(this.richTextBox4);
+					}
+					this.mutato2++;
+					this.helyeskarakterek2++;
+					this.label9.Text = "Oké";
+				}
+				else
+				{
+					this.textBox2.Capture = true;
+					this.helytelenkarakterek2 += this.probana[this.mutato2];
+					this.richTextBox4.Select(this.mutato2, 1);
+					this.richTextBox4.SelectionBackColor = Color.Red;
+					this.selection2++;
+					if (this.leptetes)
+					{
+						this.textbox = this.textbox.Remove(this.textbox.Length - 1);
+						ex.Handled = true;
+					}
+					else
+					{
+						this.mutato2++;
+					}
+					this.label9.Text = "hiba";
+					this.karakterhibak2++;
+					this.lblhibakszama2.Text = "Hibák száma: " + this.karakterhibak2;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Befejezi a szavak gyakorlását, ha a beírt szöveg pontosan egyezik, vagy (léptetés nélkül)
+		/// ugyanolyan hosszú; a textBox4_TextChanged párja. Futásonként egy sort ment.
+		/// </summary>
+		private void textBox2_TextChanged(object sender, EventArgs e)
+		{
+			bool pontos = this.textbox == this.probana;
+			if ((pontos || (this.textbox.Length == this.probana.Length && this.stopwatch2.ElapsedMilliseconds > 0)) && this.textBox2.ReadOnly == false && this.neenged2 == 0)
+			{
+				this.stopwatch2.Stop();
+				this.timer3.Stop();
+				this.textBox2.Capture = false;
+				if (pontos)
+				{
+					this.richTextBox4.Select(this.mutato2, 1);
+					this.richTextBox4.SelectionBackColor = this.selection2 < 3 ? Color.Green : Color.Red;
+					this.hibásKarakterUtániKurzorLéptetésToolStripMenuItem.Enabled = true;
+				}
+				this.neenged2 = 1;
+				this.textBox2.ReadOnly = true;
+				this.label9.Text = "Véget ért a szöveg";
+				if (this.helyeskarakterek2 > 0)
+				{
+					this.lblbetumasodperc2.Text = "Betű/másodperc " + ((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
+				}
+				this.btnstop2.Visible = false;
+				char most = ' ';
+				this.helytelenkarakterek2 = this.helytelenkarakterek2.ToLower().Replace(" ", "").Replace("\n", "").Replace("\r", "");
+				int legtobb = -1;
+				foreach (char toExamine in this.helytelenkarakterek2)
+				{
+					int count = this.helytelenkarakterek2.Count(c => c == toExamine);
+					if (legtobb < count)
+					{
+						legtobb = count;
+						most = toExamine;
+					}
+				}
+				if (this.helytelenkarakterek2.Length > 0)
+				{
+					this.label40.Text = "A leggyakoribb helytelen karakter: " + most.ToString();
+				}
+				if (this.helyeskarakterek2 > 0)
+				{
+					SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+					SQLiteCommand insert2 = new SQLiteCommand("insert into Szavakgyakorlasa(Szavakazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szavakazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", tomorrow);
+					tomorrow.Open();
+					insert2.Parameters.AddWithValue("@Szavakazonosito", null);
+					insert2.Parameters.AddWithValue("@Elteltido", this.stopwatch2.Elapsed);
+					insert2.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble(((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00")));
+					insert2.Parameters.AddWithValue("@Hibakszama", (int)this.karakterhibak2);
+					insert2.Parameters.AddWithValue("@Helyeskarakterekszama", this.helyeskarakterek2);
+					insert2.Parameters.AddWithValue("@legtobbetelhibazottkarakter", most.ToString());
+					insert2.Parameters.AddWithValue("@Bekezdesekszama", (int)this.numericUpDown2.Value);
+					insert2.Parameters.AddWithValue("@Hibaskarakterutanikurzorleptetes", this.leptetes);
+					insert2.Parameters.AddWithValue("@Felhasznalonev", this.felhasznalonev);
+					insert2.Parameters.AddWithValue("@ujra", this.RetryIndex);
+					insert2.Parameters.AddWithValue("@Felhasznaloazonosito", Settings.Default.aktualisfelhasznaloorzo);
+					insert2.Parameters.AddWithValue("@aktualisido", DateTime.Now);
+					insert2.ExecuteNonQuery();
+					tomorrow.Dispose();
+					insert2.Dispose();
+				}
+				if (pontos || this.helyeskarakterek2 > 0)
+				{
+					this.button19.Visible = true;
+					if (this.RetryIndex > 1)
+					{
+						this.button18.Visible = true;
+					}
+				}
+				this.lbltime2.Text = "Eltelt idő " + this.stopwatch2.Elapsed.ToString("mm\\:ss\\:fff");
+				this.stopwatch2.Reset();
+				this.lblhelyeskarakterek2.Text = "Helyes karakterek száma " + this.helyeskarakterek2;
+				this.helytelenkarakterek2 = "";
+			}
+		}
+
+		private void beToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			this.leptetes = true;
+			this.beToolStripMenuItem1.BackColor = Color.Gray;
+			this.kiToolStripMenuItem1.BackColor = SystemColors.Control;
+		}
+
+		private void kiToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			this.leptetes = false;
+			this.kiToolStripMenuItem1.BackColor = Color.Gray;
+			this.beToolStripMenuItem1.BackColor = SystemColors.Control;
+		}
+
+		/// <summary>
+		/// A most betöltött forrást felveszi a Más szövegek menübe: üres szavakteljes esetén a fájlt
+		/// (openFileDialog1, az elérési útjával), vágólapszövegnél a teljes szöveggel.
+		/// </summary>
+		private void BuildMenuItems()
+		{
+			ToolStripMenuItem menuItem = new ToolStripMenuItem();
+			if (this.szavakteljes.Length == 0)
+			{
+				menuItem.Name = this.openFileDialog1.FileName;
+				menuItem.Tag = this.openFileDialog1.FileName;
+				menuItem.Text = this.openFileDialog1.SafeFileName;
+				this.szovegek += this.openFileDialog1.FileName;
+			}
+			else
+			{
+				menuItem.Name = this.clipboard;
+				menuItem.Text = this.clipboard.Remove(10) + "...";
+				this.clipboard1 += this.clipboard;
+			}
+			menuItem.Click += new EventHandler(this.MenuItemClickHandler);
+			this.eltavolit.Add(menuItem.Name);
+			this.másSzövegekToolStripMenuItem.DropDownItems.Add(menuItem);
+		}
+
+		/// <summary>
+		/// A menüből választott forrást tölti be újra: a Name egy fájl elérési útja vagy a teljes
+		/// vágólapszöveg.
+		/// </summary>
+		private void MenuItemClickHandler(object sender, EventArgs e)
+		{
+			ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
+			this.fejlodeseltuntet1();
+			if (this.clipboard1.Contains(menuItem.Name))
+			{
+				this.vagolapszavak(menuItem.Name);
+			}
+			else
+			{
+				this.igaz = 0;
+				this.utvonal = menuItem.Name;
+				this.szovegek1 = this.utvonal;
+				this.tukroz();
+				this.szavakfeltolt();
+			}
+			this.checkedListBox1.Visible = false;
+			this.ActiveControl = this.label15;
+		}
+
+		private void szövegbőlToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.openFileDialog1.Filter = "Text files(*.txt)| *.txt";
+			if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
+			{
+				if (this.másSzövegekToolStripMenuItem.DropDownItems.ContainsKey(this.openFileDialog1.FileName))
+				{
+					MessageBox.Show("Meg van már nyitva!");
+					return;
+				}
+				this.fejlodeseltuntet1();
+				this.tukroz();
+				this.BuildMenuItems();
+				this.checkedListBox1.Visible = false;
+				this.utvonal = this.openFileDialog1.FileName;
+				this.szovegek1 = this.utvonal;
+				this.igaz = 0;
+				this.szavakfeltolt();
+				this.szavakforrasment("insert into Szovegek(Szovegazonosito, Eleresiut,szavak,Felhasznalonev,Felhasznaloazonosito) values(@azonosito, @szoveg,@szavak,@Felhasznalonev,@Felhasznaloazonosito)", this.openFileDialog1.FileName);
+				this.ActiveControl = this.label15;
+			}
+		}
+
+		private void vágólapToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (!Clipboard.ContainsText(TextDataFormat.Text))
+			{
+				MessageBox.Show("Nem szöveg formátum!");
+				return;
+			}
+			string szoveg = Clipboard.GetText(TextDataFormat.UnicodeText);
+			if (szoveg.Length <= 20)
+			{
+				MessageBox.Show("Túl rövid a szöveg! minimum 20 karakter!");
+				return;
+			}
+			if (this.másSzövegekToolStripMenuItem.DropDownItems.ContainsKey(szoveg))
+			{
+				MessageBox.Show("Ezt már egyszer bemásoltad!");
+				return;
+			}
+			this.fejlodeseltuntet1();
+			this.checkedListBox1.Visible = false;
+			this.vagolapszavak(szoveg);
+			this.BuildMenuItems();
+			this.szavakforrasment("insert into Clipboard(Clipboardazonosito, clipboardszoveg,szavak,Felhasznalonev,Felhasznaloazonosito) values(@azonosito, @szoveg,@szavak,@Felhasznalonev,@Felhasznaloazonosito)", szoveg);
+			this.ActiveControl = this.label15;
+		}
+
+		/// <summary>
+		/// A betöltött szavak forrását menti a felhasználónak szavak = 1 jelöléssel.
+		/// </summary>
+		private void szavakforrasment(string sql, string szoveg)
+		{
+			SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+			SQLiteCommand insert = new SQLiteCommand(sql, tomorrow);
+			insert.Parameters.AddWithValue("@azonosito", null);
+			insert.Parameters.AddWithValue("@szoveg", szoveg);
+			insert.Parameters.AddWithValue("@szavak", true);
+			insert.Parameters.AddWithValue("@Felhasznalonev", this.felhasznalonev);
+			insert.Parameters.AddWithValue("@Felhasznaloazonosito", Settings.Default.aktualisfelhasznaloorzo);
+			tomorrow.Open();
+			insert.ExecuteNonQuery();
+			tomorrow.Dispose();
+			insert.Dispose();
+		}
+
+		/// <summary>
+		/// Eltávolítja a betöltött forrásokat a menüből és az adatbázisból (szavak = 1), és
+		/// visszatér a beépített szavakhoz.
+		/// </summary>
+		private void alapértelmezettSzavakVisszaállításaToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.fejlodeseltuntet1();
+			foreach (string r in this.eltavolit.Concat(this.eltavolitadat))
+			{
+				this.másSzövegekToolStripMenuItem.DropDownItems.RemoveByKey(r);
+			}
+			SQLiteConnection torles = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+			torles.Open();
+			foreach (string sql in new string[] { "DELETE FROM clipboard WHERE felhasznaloazonosito=@felhasznalo and szavak=1", "DELETE FROM szovegek WHERE felhasznaloazonosito=@felhasznalo and szavak=1" })
+			{
+				SQLiteCommand parancs = new SQLiteCommand(sql, torles);
+				parancs.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+				parancs.ExecuteNonQuery();
+				parancs.Dispose();
+			}
+			torles.Close();
+			this.checkedListBox1.Visible = true;
+			this.utvonal = "";
+			this.elindit();
+		}
     }
 }
