@@ -1,0 +1,210 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using szakdolgozat_tabcontrollal;
+using szakdolgozat_tabcontrollal.Properties;
+using Xunit;
+
+namespace QWERTZ.Tests
+{
+    public class GyakorlasTests
+    {
+        private static Form1 Bejelentkezve(int ful)
+        {
+            Form1 form = Ablak.Uj();
+            Ablak.Felhasznalo(form, "anna", "titok");
+            Ablak.Mezo<TabControl>(form, "tabControl1").SelectedIndex = ful;
+            return form;
+        }
+
+        private static int Sorok(Form fejlodes)
+        {
+            int sorok = Ablak.Mezo<DataGridView>(fejlodes, "dataGridView1").RowCount;
+            fejlodes.Close();
+            return sorok;
+        }
+
+        [Fact]
+        public void AzElmeletLepeseiOdaEsVissza()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(1);
+                RichTextBox szoveg = Ablak.Mezo<RichTextBox>(form, "richTextBox2");
+                Button vissza = Ablak.Mezo<Button>(form, "button2");
+                Button tovabb = Ablak.Mezo<Button>(form, "button3");
+                Assert.False(vissza.Visible);
+                Ablak.Kattint(form, "button3");
+                Assert.StartsWith("Az alapsor", szoveg.Text);
+                Assert.Equal(Color.Red, Ablak.Mezo<Button>(form, "KeyJButton").BackColor);
+                Ablak.Kattint(form, "button3");
+                Assert.StartsWith("A szóköz", szoveg.Text);
+                Assert.Equal(Color.Red, Ablak.Mezo<Button>(form, "BSpacebar").BackColor);
+                Assert.NotEqual(Color.Red, Ablak.Mezo<Button>(form, "KeyJButton").BackColor);
+                Ablak.Kattint(form, "button3");
+                Assert.StartsWith("Gyakorlás", szoveg.Text);
+                Assert.Equal(1, szoveg.Text.Split('\n').Count(s => s == "Gyakorlás"));
+                Assert.False(tovabb.Visible);
+                Assert.NotEqual(Color.Red, Ablak.Mezo<Button>(form, "BSpacebar").BackColor);
+                Ablak.Gepel(form, "textBox1", 'k', true);
+                Assert.Equal(Color.Red, Ablak.Mezo<Button>(form, "KeyKButton").BackColor);
+                Ablak.Kattint(form, "button2");
+                Ablak.Kattint(form, "button2");
+                Ablak.Kattint(form, "button2");
+                Assert.StartsWith("Üdvözöl a QWERTZ", szoveg.Text);
+                Assert.False(vissza.Visible);
+                Assert.True(tovabb.Visible);
+            });
+        }
+
+        [Fact]
+        public void ALeckeElkeszulElmentodikEsFeloldjaAKovetkezot()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(2);
+                ListBox leckek = Ablak.Mezo<ListBox>(form, "listBox2");
+                Assert.Equal(new object[] { "Lecke01" }, leckek.Items.Cast<object>());
+                for (int proba = 1; proba <= 2; proba++)
+                {
+                    leckek.SelectedItem = "Lecke01";
+                    Ablak.Gepel(form, "textBox1", ' ', true);
+                    Ablak.Vegiggepel(form, "textBox1", Ablak.Mezo<string>(form, "teljes1"), 3);
+                    Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM leckék WHERE leckesorszama=" + proba + " and leckeneve='Lecke01' and elvegzett=1"));
+                    int sorok = 0;
+                    Ablak.Parbeszed = f => sorok = Sorok(f);
+                    Ablak.Kattint(form, "button15");
+                    Assert.Equal(proba, sorok);
+                    Ablak.Kattint(form, "button22");
+                }
+                Assert.Equal(new object[] { "Lecke01", "Lecke02" }, leckek.Items.Cast<object>());
+            });
+        }
+
+        [Fact]
+        public void AKarakterGyakorlasElmentodikAFelbehagyottPedigUjrainditaskorVisszajon()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(3);
+                Ablak.Vegiggepel(form, "textBox3", Form1.teljes, 5);
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM karakterekgyakorlasa WHERE ujraazonosito=1"));
+                Assert.Equal(Form1.teljes.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM karakterekgyakorlasa"));
+
+                Ablak.Kattint(form, "button1");
+                string felbehagyott = Form1.teljes;
+                Ablak.Gepel(form, "textBox3", felbehagyott[0], true);
+                Ablak.Var(30);
+                form.Close();
+                Form1.teljes = "";
+                Form1 ujra = Ablak.Uj();
+                Assert.Equal(felbehagyott, Form1.teljes);
+                Assert.Equal(felbehagyott, Ablak.Mezo<RichTextBox>(ujra, "richTextBox1").Text.Replace("\n", "\r"));
+            });
+        }
+
+        [Fact]
+        public void ASzavakGyakorlasaElmentodikUjrajatszhatoEsLeptetesNelkulHosszraVegzodik()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(4);
+                string szoveg = Ablak.Mezo<string>(form, "probana");
+                Ablak.Vegiggepel(form, "textBox2", szoveg, 4);
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szavakgyakorlasa"));
+                Assert.Equal(szoveg.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM szavakgyakorlasa"));
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibaskarakterutanikurzorleptetes FROM szavakgyakorlasa"));
+
+                Ablak.Kattint(form, "button19");
+                Assert.Equal(szoveg, Ablak.Mezo<RichTextBox>(form, "richTextBox4").Text.Replace("\n", "\r"));
+                Ablak.Vegiggepel(form, "textBox2", szoveg, 4);
+                int sorok = 0;
+                Ablak.Parbeszed = f => sorok = Sorok(f);
+                Ablak.Kattint(form, "button18");
+                Assert.Equal(2, sorok);
+
+                Ablak.Kattint(form, "kiToolStripMenuItem1");
+                Ablak.Kattint(form, "button4");
+                szoveg = Ablak.Mezo<string>(form, "probana");
+                Ablak.Gepel(form, "textBox2", szoveg[0], true);
+                Ablak.Var(250);
+                Ablak.Gepel(form, "textBox2", szoveg[1] == 'q' ? 'w' : 'q');
+                foreach (char c in szoveg.Skip(2))
+                {
+                    Ablak.Gepel(form, "textBox2", c);
+                }
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szavakgyakorlasa WHERE Hibaskarakterutanikurzorleptetes=0"));
+                Assert.True(Ablak.Mezo<TextBox>(form, "textBox2").ReadOnly);
+            });
+        }
+
+        [Fact]
+        public void ASzovegGyakorlasaElmentodikUjrajatszhatoEsLeptetesNelkulHosszraVegzodik()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(5);
+                string szoveg = Ablak.Mezo<string>(form, "probana1");
+                Ablak.Vegiggepel(form, "textBox4", szoveg, 4);
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szovegekgyakorlasa"));
+                Assert.Equal(szoveg.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM szovegekgyakorlasa"));
+
+                Ablak.Kattint(form, "button16");
+                Assert.Equal(szoveg, Ablak.Mezo<RichTextBox>(form, "richTextBox5").Text.Replace("\n", "\r"));
+                Ablak.Vegiggepel(form, "textBox4", szoveg, 4);
+                int sorok = 0;
+                Ablak.Parbeszed = f => sorok = Sorok(f);
+                Ablak.Kattint(form, "button17");
+                Assert.Equal(2, sorok);
+
+                Ablak.Kattint(form, "toolStripMenuItem12");
+                Ablak.Kattint(form, "button5");
+                szoveg = Ablak.Mezo<string>(form, "probana1");
+                Ablak.Gepel(form, "textBox4", szoveg[0], true);
+                Ablak.Var(250);
+                Ablak.Gepel(form, "textBox4", szoveg[1] == 'q' ? 'w' : 'q');
+                foreach (char c in szoveg.Skip(2))
+                {
+                    Ablak.Gepel(form, "textBox4", c);
+                }
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szovegekgyakorlasa WHERE Hibaskarakterutanikurzorleptetes=0"));
+                Assert.True(Ablak.Mezo<TextBox>(form, "textBox4").ReadOnly);
+            });
+        }
+
+        [Fact]
+        public void AFajlbolBetoltottSzavakMegmaradnakEsEltavolithatok()
+        {
+            Ablak.Futtat(() =>
+            {
+                string fajl = System.IO.Path.GetFullPath("sajat.txt");
+                System.IO.File.WriteAllText(fajl, "Zebra zongora zuhany zokni.");
+                Form1 form = Bejelentkezve(4);
+                OpenFileDialog dialogus = Ablak.Mezo<OpenFileDialog>(form, "openFileDialog1");
+                Ablak.Parbeszed = f =>
+                {
+                    Ablak.Mezo<ComboBox>(dialogus, "fileNameComboBox").Text = fajl;
+                    Ablak.Mezo<Button>(dialogus, "openSaveButton").PerformClick();
+                };
+                Ablak.Kattint(form, "szövegbőlToolStripMenuItem");
+                ToolStripMenuItem menu = Ablak.Mezo<ToolStripMenuItem>(form, "másSzövegekToolStripMenuItem");
+                Assert.StartsWith("Z", Ablak.Mezo<RichTextBox>(form, "richTextBox4").Text);
+                Assert.True(menu.DropDownItems.ContainsKey(fajl));
+
+                Ablak.Kattint(form, "button12");
+                Assert.False(menu.DropDownItems.ContainsKey(fajl));
+                Ablak.Belep(form, "anna", "titok");
+                Ablak.Mezo<TabControl>(form, "tabControl1").SelectedIndex = 4;
+                Assert.True(menu.DropDownItems.ContainsKey(fajl));
+                menu.DropDownItems[fajl].PerformClick();
+                Assert.Equal(fajl, Ablak.Mezo<string>(form, "utvonal"));
+                Assert.StartsWith("Z", Ablak.Mezo<RichTextBox>(form, "richTextBox4").Text);
+
+                Ablak.Kattint(form, "alapértelmezettSzavakVisszaállításaToolStripMenuItem");
+                Assert.False(menu.DropDownItems.ContainsKey(fajl));
+                Assert.Equal(0L, Ablak.Ertek("SELECT count(*) FROM szovegek"));
+                Assert.EndsWith("könnyű.txt", Ablak.Mezo<string>(form, "utvonal"));
+            });
+        }
+    }
+}
