@@ -91,6 +91,9 @@ namespace QWERTZ.Tests
                             form.Dispose();
                         }
                         SQLiteConnection.ClearAllPools();
+                        string mappa = Environment.CurrentDirectory;
+                        Environment.CurrentDirectory = Path.GetTempPath();
+                        Directory.Delete(mappa, true);
                         kesz.Set();
                     }
                 });

@@ -87,8 +87,11 @@ namespace QWERTZ.Tests
             Ablak.Futtat(() =>
             {
                 Form1 form = Bejelentkezve(3);
+                Ablak.Mezo<NumericUpDown>(form, "numericUpDown1").Value = 3;
+                Ablak.Kattint(form, "button1");
+                Assert.Equal(2, Form1.teljes.Count(c => c == '\r'));
                 Ablak.Vegiggepel(form, "textBox3", Form1.teljes, 5);
-                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM karakterekgyakorlasa WHERE ujraazonosito=1"));
+                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM karakterekgyakorlasa WHERE ujraazonosito=1 and Bekezdesekszama=3"));
                 Assert.Equal(Form1.teljes.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM karakterekgyakorlasa"));
 
                 Ablak.Kattint(form, "button1");
@@ -103,73 +106,51 @@ namespace QWERTZ.Tests
             });
         }
 
+        /// <summary>
+        /// A word or text drill typed through with one wrong key, saved; replayed with the retry
+        /// button and charted; then with cursor stepping off, ended by its length.
+        /// </summary>
+        private static void Gyakorlas(int ful, string szovegmezo, string doboz, string rtb, string tabla, string ujra, string fejlodes, string kimenu, string ujrakezd)
+        {
+            Form1 form = Bejelentkezve(ful);
+            string szoveg = Ablak.Mezo<string>(form, szovegmezo);
+            Ablak.Vegiggepel(form, doboz, szoveg, 4);
+            Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM " + tabla));
+            Assert.Equal(szoveg.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM " + tabla));
+            Assert.Equal(1L, Ablak.Ertek("SELECT Hibaskarakterutanikurzorleptetes FROM " + tabla));
+
+            Ablak.Kattint(form, ujra);
+            Assert.Equal(szoveg, Ablak.Mezo<RichTextBox>(form, rtb).Text.Replace("\n", "\r"));
+            Ablak.Vegiggepel(form, doboz, szoveg, 4);
+            int sorok = 0;
+            Ablak.Parbeszed = f => sorok = Sorok(f);
+            Ablak.Kattint(form, fejlodes);
+            Assert.Equal(2, sorok);
+
+            Ablak.Kattint(form, kimenu);
+            Ablak.Kattint(form, ujrakezd);
+            szoveg = Ablak.Mezo<string>(form, szovegmezo);
+            Ablak.Gepel(form, doboz, szoveg[0], true);
+            Ablak.Var(250);
+            Ablak.Gepel(form, doboz, szoveg[1] == 'q' ? 'w' : 'q');
+            foreach (char c in szoveg.Skip(2))
+            {
+                Ablak.Gepel(form, doboz, c);
+            }
+            Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM " + tabla + " WHERE Hibaskarakterutanikurzorleptetes=0"));
+            Assert.True(Ablak.Mezo<TextBox>(form, doboz).ReadOnly);
+        }
+
         [Fact]
         public void ASzavakGyakorlasaElmentodikUjrajatszhatoEsLeptetesNelkulHosszraVegzodik()
         {
-            Ablak.Futtat(() =>
-            {
-                Form1 form = Bejelentkezve(4);
-                string szoveg = Ablak.Mezo<string>(form, "probana");
-                Ablak.Vegiggepel(form, "textBox2", szoveg, 4);
-                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szavakgyakorlasa"));
-                Assert.Equal(szoveg.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM szavakgyakorlasa"));
-                Assert.Equal(1L, Ablak.Ertek("SELECT Hibaskarakterutanikurzorleptetes FROM szavakgyakorlasa"));
-
-                Ablak.Kattint(form, "button19");
-                Assert.Equal(szoveg, Ablak.Mezo<RichTextBox>(form, "richTextBox4").Text.Replace("\n", "\r"));
-                Ablak.Vegiggepel(form, "textBox2", szoveg, 4);
-                int sorok = 0;
-                Ablak.Parbeszed = f => sorok = Sorok(f);
-                Ablak.Kattint(form, "button18");
-                Assert.Equal(2, sorok);
-
-                Ablak.Kattint(form, "kiToolStripMenuItem1");
-                Ablak.Kattint(form, "button4");
-                szoveg = Ablak.Mezo<string>(form, "probana");
-                Ablak.Gepel(form, "textBox2", szoveg[0], true);
-                Ablak.Var(250);
-                Ablak.Gepel(form, "textBox2", szoveg[1] == 'q' ? 'w' : 'q');
-                foreach (char c in szoveg.Skip(2))
-                {
-                    Ablak.Gepel(form, "textBox2", c);
-                }
-                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szavakgyakorlasa WHERE Hibaskarakterutanikurzorleptetes=0"));
-                Assert.True(Ablak.Mezo<TextBox>(form, "textBox2").ReadOnly);
-            });
+            Ablak.Futtat(() => Gyakorlas(4, "probana", "textBox2", "richTextBox4", "szavakgyakorlasa", "button19", "button18", "kiToolStripMenuItem1", "button4"));
         }
 
         [Fact]
         public void ASzovegGyakorlasaElmentodikUjrajatszhatoEsLeptetesNelkulHosszraVegzodik()
         {
-            Ablak.Futtat(() =>
-            {
-                Form1 form = Bejelentkezve(5);
-                string szoveg = Ablak.Mezo<string>(form, "probana1");
-                Ablak.Vegiggepel(form, "textBox4", szoveg, 4);
-                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szovegekgyakorlasa"));
-                Assert.Equal(szoveg.Length - 1L, Ablak.Ertek("SELECT Helyeskarakterekszama FROM szovegekgyakorlasa"));
-
-                Ablak.Kattint(form, "button16");
-                Assert.Equal(szoveg, Ablak.Mezo<RichTextBox>(form, "richTextBox5").Text.Replace("\n", "\r"));
-                Ablak.Vegiggepel(form, "textBox4", szoveg, 4);
-                int sorok = 0;
-                Ablak.Parbeszed = f => sorok = Sorok(f);
-                Ablak.Kattint(form, "button17");
-                Assert.Equal(2, sorok);
-
-                Ablak.Kattint(form, "toolStripMenuItem12");
-                Ablak.Kattint(form, "button5");
-                szoveg = Ablak.Mezo<string>(form, "probana1");
-                Ablak.Gepel(form, "textBox4", szoveg[0], true);
-                Ablak.Var(250);
-                Ablak.Gepel(form, "textBox4", szoveg[1] == 'q' ? 'w' : 'q');
-                foreach (char c in szoveg.Skip(2))
-                {
-                    Ablak.Gepel(form, "textBox4", c);
-                }
-                Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM szovegekgyakorlasa WHERE Hibaskarakterutanikurzorleptetes=0"));
-                Assert.True(Ablak.Mezo<TextBox>(form, "textBox4").ReadOnly);
-            });
+            Ablak.Futtat(() => Gyakorlas(5, "probana1", "textBox4", "richTextBox5", "szovegekgyakorlasa", "button16", "button17", "toolStripMenuItem12", "button5"));
         }
 
         [Fact]
@@ -181,10 +162,11 @@ namespace QWERTZ.Tests
                 System.IO.File.WriteAllText(fajl, "Zebra zongora zuhany zokni.");
                 Form1 form = Bejelentkezve(4);
                 OpenFileDialog dialogus = Ablak.Mezo<OpenFileDialog>(form, "openFileDialog1");
+                dialogus.InitialDirectory = System.IO.Path.GetDirectoryName(fajl);
                 Ablak.Parbeszed = f =>
                 {
                     Ablak.Mezo<ComboBox>(dialogus, "fileNameComboBox").Text = fajl;
-                    Ablak.Mezo<Button>(dialogus, "openSaveButton").PerformClick();
+                    f.BeginInvoke((System.Action)Ablak.Mezo<Button>(dialogus, "openSaveButton").PerformClick);
                 };
                 Ablak.Kattint(form, "szövegbőlToolStripMenuItem");
                 ToolStripMenuItem menu = Ablak.Mezo<ToolStripMenuItem>(form, "másSzövegekToolStripMenuItem");
@@ -204,6 +186,9 @@ namespace QWERTZ.Tests
                 Assert.False(menu.DropDownItems.ContainsKey(fajl));
                 Assert.Equal(0L, Ablak.Ertek("SELECT count(*) FROM szovegek"));
                 Assert.EndsWith("könnyű.txt", Ablak.Mezo<string>(form, "utvonal"));
+                Ablak.Mezo<CheckedListBox>(form, "checkedListBox1").SetItemChecked(1, true);
+                Ablak.Kattint(form, "button4");
+                Assert.EndsWith("nehéz.txt", Ablak.Mezo<string>(form, "utvonal"));
             });
         }
     }
