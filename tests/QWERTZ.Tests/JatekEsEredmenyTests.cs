@@ -89,6 +89,10 @@ namespace QWERTZ.Tests
                 Assert.True(Settings.Default.bilakadaly);
                 Assert.Equal(Color.Yellow, Ablak.Mezo<TabPage>(form, "tabPage7").BackColor);
                 Assert.Equal(Settings.Default.Fontuser, Ablak.Mezo<RichTextBox>(form, "richTextBox4").Font);
+                Settings.Default.Reload();
+                Assert.Equal(Color.Yellow, Settings.Default.backcoloruser);
+                Assert.Equal(Color.Black, Settings.Default.forecoloruser);
+                Assert.True(Settings.Default.bilakadaly);
             });
         }
     }
