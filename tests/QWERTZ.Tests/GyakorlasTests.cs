@@ -191,5 +191,25 @@ namespace QWERTZ.Tests
                 Assert.EndsWith("nehéz.txt", Ablak.Mezo<string>(form, "utvonal"));
             });
         }
+
+        [Fact]
+        public void AVagolapRovidSzovegetElutasitjaAHosszabbatBetoltiEsMegjegyzi()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(4);
+                Clipboard.SetText("Rövid szöveg itt.");
+                Ablak.Kattint(form, "vágólapToolStripMenuItem");
+                Assert.Equal("Túl rövid a szöveg! minimum 20 karakter!", Ablak.Uzenetek.Last());
+                string szoveg = "Zebra, zongora! Zuhany zokni zene.";
+                Clipboard.SetText(szoveg);
+                Ablak.Kattint(form, "vágólapToolStripMenuItem");
+                Assert.StartsWith("Z", Ablak.Mezo<RichTextBox>(form, "richTextBox4").Text);
+                Assert.True(Ablak.Mezo<ToolStripMenuItem>(form, "másSzövegekToolStripMenuItem").DropDownItems.ContainsKey(szoveg));
+                Assert.Equal(1L, Ablak.Ertek("SELECT count(*) FROM clipboard WHERE szavak=1"));
+                Ablak.Kattint(form, "button4");
+                Assert.DoesNotContain(Ablak.Mezo<string>(form, "probana").Split(' ', '.'), szo => szo.Length > 0 && char.ToLower(szo[0]) != 'z');
+            });
+        }
     }
 }
