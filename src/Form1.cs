@@ -694,6 +694,8 @@ namespace szakdolgozat_tabcontrollal
             label34.Text = charle.ToString();
             label33.Text = charjobbra.ToString();
             label30.Visible = false;
+            // The tab is loaded at every log-in, so the previous user's best score is dropped first.
+            highscore = 0;
             SQLiteConnection m_dbConnection6 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
             string selectsql = "SELECT max(highscore) FROM jatek WHERE felhasznaloazonosito=@azonosito";
             if (selectsql == null)
