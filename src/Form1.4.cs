@@ -153,19 +153,8 @@ namespace szakdolgozat_tabcontrollal
             textBox1.Capture = false;
             richTextBox3.Select(richTextBox3.Text.Length - 1, 1);
             richTextBox3.SelectionBackColor = Color.Green;
-            helytelenkarakterek = helytelenkarakterek.ToLower().Replace(" ", "").Replace("\n", "").Replace("\r", "");
-            char ll = ' ';
-            int mutatoo = -1;
-            foreach (char x in helytelenkarakterek)
-            {
-                int szamlalo = helytelenkarakterek.Count(i => i == x);
-                if (mutatoo < szamlalo)
-                {
-                    mutatoo = szamlalo;
-                    ll = x;
-                }
-            }
-            if (helytelenkarakterek.Length > 0)
+            char ll = leggyakoribbhiba(helytelenkarakterek);
+            if (ll != ' ')
             {
                 label38.Text = "A leggyakoribb helytelen karakter: " + ll;
             }
@@ -211,6 +200,45 @@ namespace szakdolgozat_tabcontrollal
         }
 
         /// <summary>
+        /// A hibásan ütött (elvárt) karakterek közül a leggyakoribb, kisbetűsítve, szóköz és sortörés
+        /// nélkül; holtversenyben az elsőként elhibázott. Hiba nélkül szóköz.
+        /// </summary>
+        private char leggyakoribbhiba(string hibak)
+        {
+            hibak = hibak.ToLower().Replace(" ", "").Replace("\n", "").Replace("\r", "");
+            char leggyakoribb = ' ';
+            int legtobb = -1;
+            foreach (char x in hibak)
+            {
+                int szamlalo = hibak.Count(i => i == x);
+                if (legtobb < szamlalo)
+                {
+                    legtobb = szamlalo;
+                    leggyakoribb = x;
+                }
+            }
+            return leggyakoribb;
+        }
+
+        /// <summary>
+        /// Egy sorral lejjebb görget, ha a gépelés egy sornál többel túlhaladt az utolsó görgetés
+        /// helyén, ahogy a textBox3_KeyPress; az első sorra visszatérve a görgetés helye nullázódik.
+        /// </summary>
+        private void sorgorget(RichTextBox doboz, int mutato, ref int sorindex, ref int sorindexorzo)
+        {
+            sorindex = doboz.GetLineFromCharIndex(mutato);
+            if (sorindex == 1)
+            {
+                sorindexorzo = 0;
+            }
+            if (sorindex > 1 && (sorindex - sorindexorzo) > 1)
+            {
+                sorindexorzo = sorindex - 1;
+                RichTextBoxScroller.ScrollLineDown(doboz);
+            }
+        }
+
+        /// <summary>
         /// A lecke billentyűit ellenőrzi a teljes1 szöveg mutato1 helyén, a textBox3_KeyPress
         /// párjaként; az utolsó helyes billentyű befejezi a leckét.
         /// </summary>
@@ -224,16 +252,7 @@ namespace szakdolgozat_tabcontrollal
                 {
                     richTextBox3.Select(mutato1, 1);
                     richTextBox3.SelectionBackColor = Color.Green;
-                    sorindex1 = richTextBox3.GetLineFromCharIndex(mutato1);
-                    if (sorindex1 == 1)
-                    {
-                        sorindexorzo1 = 0;
-                    }
-                    if (sorindex1 > 1 && (sorindex1 - sorindexorzo1) > 1)
-                    {
-                        sorindexorzo1 = (sorindex1 - 1);
-                        RichTextBoxScroller.ScrollLineDown(richTextBox3);
-                    }
+                    sorgorget(richTextBox3, mutato1, ref sorindex1, ref sorindexorzo1);
                     mutato1++;
                     helyeskarakterek1++;
                     label16.Text = "oké";

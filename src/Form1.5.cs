@@ -241,16 +241,7 @@ namespace szakdolgozat_tabcontrollal
                         richTextBox5.Select(mutato3, 1);
                         richTextBox5.SelectionBackColor = Color.Green;
                     }
-                    sorindex3 = richTextBox5.GetLineFromCharIndex(mutato3);
-                    if (sorindex3 == 1)
-                    {
-                        sorindexorzo3 = 0;
-                    }
-                    if (sorindex3 > 1 && (sorindex3 - sorindexorzo3) > 1)
-                    {
-                        sorindexorzo3 = (sorindex3 - 1);
-                        RichTextBoxScroller.ScrollLineDown(richTextBox5);
-                    }
+                    sorgorget(richTextBox5, mutato3, ref sorindex3, ref sorindexorzo3);
                     mutato3++;
                     helyeskarakterek3++;
                     label11.Text = "Oké";

@@ -724,16 +724,7 @@ namespace szakdolgozat_tabcontrollal
 						this.richTextBox4.Select(this.mutato2, 1);
 						this.richTextBox4.SelectionBackColor = Color.Green;
 					}
-					this.sorindex2 = this.richTextBox4.GetLineFromCharIndex(this.mutato2);
-					if (this.sorindex2 == 1)
-					{
-						this.sorindexorzo2 = 0;
-					}
-					if (this.sorindex2 > 1 && (this.sorindex2 - this.sorindexorzo2) > 1)
-					{
-						this.sorindexorzo2 = this.sorindex2 - 1;
-						RichTextBoxScroller.ScrollLineDown(this.richTextBox4);
-					}
+					this.sorgorget(this.richTextBox4, this.mutato2, ref this.sorindex2, ref this.sorindexorzo2);
 					this.mutato2++;
 					this.helyeskarakterek2++;
 					this.label9.Text = "Oké";
@@ -787,19 +778,8 @@ namespace szakdolgozat_tabcontrollal
 					this.lblbetumasodperc2.Text = "Betű/másodperc " + ((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
 				}
 				this.btnstop2.Visible = false;
-				char most = ' ';
-				this.helytelenkarakterek2 = this.helytelenkarakterek2.ToLower().Replace(" ", "").Replace("\n", "").Replace("\r", "");
-				int legtobb = -1;
-				foreach (char toExamine in this.helytelenkarakterek2)
-				{
-					int count = this.helytelenkarakterek2.Count(c => c == toExamine);
-					if (legtobb < count)
-					{
-						legtobb = count;
-						most = toExamine;
-					}
-				}
-				if (this.helytelenkarakterek2.Length > 0)
+				char most = this.leggyakoribbhiba(this.helytelenkarakterek2);
+				if (most != ' ')
 				{
 					this.label40.Text = "A leggyakoribb helytelen karakter: " + most.ToString();
 				}
