@@ -85,6 +85,7 @@ namespace szakdolgozat_tabcontrollal
         private void button2_Click(object sender, EventArgs e)
         {
             elmelet--;
+            button3.Visible = true;
             elmelettorol();
             elmeletvizsgal();
         }

@@ -49,6 +49,11 @@ namespace QWERTZ.Tests
                 Ablak.Gepel(form, "textBox1", 'k', true);
                 Assert.Equal(Color.Red, Ablak.Mezo<Button>(form, "KeyKButton").BackColor);
                 Ablak.Kattint(form, "button2");
+                Assert.StartsWith("A szóköz", szoveg.Text);
+                Assert.True(tovabb.Visible);
+                Ablak.Kattint(form, "button3");
+                Assert.StartsWith("Gyakorlás", szoveg.Text);
+                Ablak.Kattint(form, "button2");
                 Ablak.Kattint(form, "button2");
                 Ablak.Kattint(form, "button2");
                 Assert.StartsWith("Üdvözöl a QWERTZ", szoveg.Text);
