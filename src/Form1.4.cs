@@ -77,10 +77,10 @@ namespace szakdolgozat_tabcontrollal
                 // the stopwatch's own text form back as a clock time, while the insert branch
                 // stores the raw TimeSpan instead.
                 string mikor = DateTime.ParseExact(stopwatch.Elapsed.ToString(), "HH:mm:ss.fffffff", null).ToLongTimeString();
-                // Completes a row that was left open with ujraazonosito = 0 and marks it finished
-                // by setting ujraazonosito to 1. That open row is the one karakterekvissza deletes
-                // on restart.
-                String hilokal = @"update karakterekgyakorlasa set elteltido=@elteltido, betumasodperc=@betumasodperc, hibakszama=@hibakszama, helyeskarakterekszama=@helyeskarakterekszama, legtobbetelhibazottkarakter=@legtobbetelhibazottkarakter, bekezdesekszama=@bekezdesekszama, szoveg='', ujraazonosito= 1, aktualisdatum=@aktualisdatum ,felhasznalonev=@felhasznalonev WHERE ujraazonosito= 0 ";
+                // Completes this user's row that was left open with ujraazonosito = 0 and marks it
+                // finished by setting ujraazonosito to 1. That open row is the one karakterekvissza
+                // deletes on restart.
+                String hilokal = @"update karakterekgyakorlasa set elteltido=@elteltido, betumasodperc=@betumasodperc, hibakszama=@hibakszama, helyeskarakterekszama=@helyeskarakterekszama, legtobbetelhibazottkarakter=@legtobbetelhibazottkarakter, bekezdesekszama=@bekezdesekszama, szoveg='', ujraazonosito= 1, aktualisdatum=@aktualisdatum ,felhasznalonev=@felhasznalonev WHERE ujraazonosito= 0 and felhasznaloazonosito=@felhasznaloazonosito";
                 SQLiteConnection karakter = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
                 karakter.Open();
                 SQLiteCommand cmd = new SQLiteCommand(hilokal, karakter);
@@ -92,6 +92,7 @@ namespace szakdolgozat_tabcontrollal
                 cmd.Parameters.AddWithValue("@bekezdesekszama", hanyszorbeall);
                 cmd.Parameters.AddWithValue("@aktualisdatum", DateTime.Now);
                 cmd.Parameters.AddWithValue("@felhasznalonev", felhasznalonev);
+                cmd.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
                 cmd.ExecuteNonQuery();
                 karakter.Close();
 
@@ -423,7 +424,7 @@ namespace szakdolgozat_tabcontrollal
                     textBox3.Text = "";
 
                     helytelenkarakterek1 = helytelenkarakterek1 + teljes[0];
-                    richTextBox4.Select(mutato2-1, 1);
+                    richTextBox1.Select(0, 1);
                     textbox1 = textbox1.Remove(textbox1.Length - 1);
                     label2.Text = "hiba";
 

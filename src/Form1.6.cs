@@ -424,8 +424,6 @@ namespace szakdolgozat_tabcontrollal
             label47.Text = "";
             label10.Visible = true;
             felhasznalonev = "";
-            Properties.Settings.Default.aktualisfelhasznaloorzo = 0;
-            Properties.Settings.Default.Save();
             Text = @"QWERTZ";
             Refresh();
             listBox1.ClearSelected();
@@ -520,6 +518,8 @@ namespace szakdolgozat_tabcontrollal
                 tor1.ExecuteNonQuery();
                 tor1c.Close();
             }
+            Properties.Settings.Default.aktualisfelhasznaloorzo = 0;
+            Properties.Settings.Default.Save();
             timer1.Stop();
             stopwatch.Reset();
             stopwatch1.Reset();

@@ -646,14 +646,14 @@ namespace szakdolgozat_tabcontrollal
             Properties.Settings.Default.Save();
             if (tabControl1.SelectedTab == tabPage6)
             {
-                if (stopwatch.Elapsed.Milliseconds > 0 && vanenull == 0)
+                if (stopwatch.Elapsed.TotalMilliseconds > 0 && vanenull == 0)
                 {
                     SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
                     SQLiteCommand parancs = new SQLiteCommand("insert into Karakterekgyakorlasa(Karakterekazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,Legtobbetelhibazottkarakter,Bekezdesekszama,Felhasznalonev,Szoveg,ujraazonosito,aktualisdatum,Felhasznaloazonosito) values(@Karakterekazonosito, @Elteltido, @Betumasodperc, @Hibakszama, @Helyeskarakterekszama, @Legtobbetelhibazottkarakter, @Bekezdesekszama, @Felhasznalonev, @Szoveg, @ujraazonosito, @aktualisdatum, @Felhasznaloazonosito)");
                     kapcsolat.Open();
                     parancs.Connection = kapcsolat;
                     parancs.Parameters.AddWithValue("@Karakterekazonosito", null);
-                    parancs.Parameters.AddWithValue("@Elteltido", DateTime.Now);
+                    parancs.Parameters.AddWithValue("@Elteltido", stopwatch.Elapsed);
                     parancs.Parameters.AddWithValue("@Betumasodperc", 0);
                     parancs.Parameters.AddWithValue("@Hibakszama", 0);
                     parancs.Parameters.AddWithValue("@Helyeskarakterekszama", 0);
@@ -665,6 +665,8 @@ namespace szakdolgozat_tabcontrollal
                     parancs.Parameters.AddWithValue("@aktualisdatum", DateTime.Now);
                     parancs.Parameters.AddWithValue("@Felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
                     parancs.ExecuteNonQuery();
+                    kapcsolat.Dispose();
+                    parancs.Dispose();
                 }
 
             }

@@ -91,7 +91,11 @@ namespace QWERTZ.Tests
         {
             Ablak.Futtat(() =>
             {
-                Form1 form = Bejelentkezve(3);
+                Form1 form = Bejelentkezve(4);
+                Ablak.Gepel(form, "textBox2", Ablak.Mezo<string>(form, "probana")[0] == 'q' ? 'w' : 'q', true);
+                Ablak.Mezo<TabControl>(form, "tabControl1").SelectedIndex = 3;
+                Ablak.Gepel(form, "textBox3", Form1.teljes[0] == 'q' ? 'w' : 'q', true);
+                Assert.Equal("hiba", Ablak.Mezo<Label>(form, "label2").Text);
                 Ablak.Mezo<NumericUpDown>(form, "numericUpDown1").Value = 3;
                 Ablak.Kattint(form, "button1");
                 Assert.Equal(2, Form1.teljes.Count(c => c == '\r'));
@@ -108,6 +112,19 @@ namespace QWERTZ.Tests
                 Form1 ujra = Ablak.Uj();
                 Assert.Equal(felbehagyott, Form1.teljes);
                 Assert.Equal(felbehagyott, Ablak.Mezo<RichTextBox>(ujra, "richTextBox1").Text.Replace("\n", "\r"));
+
+                Ablak.Ertek("insert into karakterekgyakorlasa(Szoveg, ujraazonosito, Felhasznaloazonosito) values('más', 0, 99)");
+                Ablak.Vegiggepel(ujra, "textBox3", felbehagyott, 5);
+                Assert.Equal(0L, Ablak.Ertek("SELECT ujraazonosito FROM karakterekgyakorlasa WHERE Felhasznaloazonosito=99"));
+                ujra.Close();
+                Form1.teljes = "";
+                Form1 harmadik = Ablak.Uj();
+                Ablak.Gepel(harmadik, "textBox3", Form1.teljes[0], true);
+                Ablak.Var(30);
+                harmadik.Close();
+                Form1.teljes = "";
+                Ablak.Kattint(Ablak.Uj(), "button12");
+                Assert.Equal(0L, Ablak.Ertek("SELECT count(*) FROM karakterekgyakorlasa WHERE ujraazonosito=0 and Felhasznaloazonosito<>99"));
             });
         }
 
