@@ -63,18 +63,17 @@ namespace szakdolgozat_tabcontrollal
 				as1.Close();
 				SQLiteCommand command3 = new SQLiteCommand(@"SELECT hibaskarakterutanikurzorleptetes 
                 FROM szovegekgyakorlasa 
-                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa ) and felhasznaloazonosito=@felhasznaloazonosito", añ);
+                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito) and felhasznaloazonosito=@felhasznaloazonosito", añ);
 				command3.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-				// ExecuteScalar gives null when this user has no row with the highest id, and in
-				// that case the current setting is kept. The query runs a second time to read the
-				// value.
+				// ExecuteScalar gives null when this user has no row yet, and in that case the
+				// current setting is kept. The query runs a second time to read the value.
 				if (command3.ExecuteScalar() != null)
 				{
 					leptetes1 = Convert.ToBoolean(command3.ExecuteScalar());
 				}
 				SQLiteCommand command4 = new SQLiteCommand(@"SELECT randomizalas 
                 FROM szovegekgyakorlasa 
-                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa )  and felhasznaloazonosito=@felhasznaloazonosito", añ);
+                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito)  and felhasznaloazonosito=@felhasznaloazonosito", añ);
 				command4.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 				if (command4.ExecuteScalar() != null)
 				{
@@ -260,7 +259,7 @@ namespace szakdolgozat_tabcontrollal
 				as1.Close();
 				SQLiteCommand command3 = new SQLiteCommand(@"SELECT hibaskarakterutanikurzorleptetes 
                 FROM szavakgyakorlasa 
-                WHERE szavakazonosito=(SELECT max(szavakazonosito) from szavakgyakorlasa) and felhasznaloazonosito=@felhasznaloazonosito", añ);
+                WHERE szavakazonosito=(SELECT max(szavakazonosito) from szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito) and felhasznaloazonosito=@felhasznaloazonosito", añ);
 				command3.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 				// When no row matches, leptetes keeps its current value.
 				if (command3.ExecuteScalar() != null)

@@ -713,12 +713,11 @@ namespace szakdolgozat_tabcontrollal
             {
                 highscore = Convert.ToInt32(command6.ExecuteScalar());
             }
-            // The subquery takes the largest játékazonosito over all users, not just this one,
-            // so when that latest row belongs to someone else this query finds no row at all.
-            // ExecuteScalar then returns null rather than DBNull, the else branch runs, the
-            // cast yields null, and the IsNullOrEmpty check below turns it into an empty
-            // string.
-            string selectsql1 = "SELECT userszoveg FROM jatek WHERE felhasznaloazonosito=@azonosito and játékazonosito=(SELECT max(játékazonosito) from jatek )";
+            // The subquery takes this user's largest játékazonosito. With no game of this user
+            // the query finds no row: ExecuteScalar then returns null rather than DBNull, the
+            // else branch runs, the cast yields null, and the IsNullOrEmpty check below turns it
+            // into an empty string.
+            string selectsql1 = "SELECT userszoveg FROM jatek WHERE felhasznaloazonosito=@azonosito and játékazonosito=(SELECT max(játékazonosito) from jatek WHERE felhasznaloazonosito=@azonosito)";
 
             SQLiteCommand commandos1 = new SQLiteCommand(selectsql1, m_dbConnection6);
             commandos1.Parameters.AddWithValue("@azonosito", szakdolgozat_tabcontrollal.Properties.Settings.Default.aktualisfelhasznaloorzo);

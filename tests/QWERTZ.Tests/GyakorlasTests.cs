@@ -132,7 +132,7 @@ namespace QWERTZ.Tests
         /// A word or text drill typed through with one wrong key, saved; replayed with the retry
         /// button and charted; then with cursor stepping off, ended by its length.
         /// </summary>
-        private static void Gyakorlas(int ful, string szovegmezo, string doboz, string rtb, string tabla, string ujra, string fejlodes, string kimenu, string ujrakezd)
+        private static void Gyakorlas(int ful, string szovegmezo, string doboz, string rtb, string tabla, string ujra, string fejlodes, string kimenu, string ujrakezd, string leptetes)
         {
             Form1 form = Bejelentkezve(ful);
             string szoveg = Ablak.Mezo<string>(form, szovegmezo);
@@ -161,18 +161,24 @@ namespace QWERTZ.Tests
             }
             Assert.Equal(1L, Ablak.Ertek("SELECT Hibakszama FROM " + tabla + " WHERE Hibaskarakterutanikurzorleptetes=0"));
             Assert.True(Ablak.Mezo<TextBox>(form, doboz).ReadOnly);
+
+            Ablak.Ertek("insert into " + tabla + "(Hibaskarakterutanikurzorleptetes, Felhasznaloazonosito) values(1, 99)");
+            Ablak.Kattint(form, "button12");
+            Ablak.Belep(form, "anna", "titok");
+            Ablak.Mezo<TabControl>(form, "tabControl1").SelectedIndex = ful;
+            Assert.False(Ablak.Mezo<bool>(form, leptetes));
         }
 
         [Fact]
         public void ASzavakGyakorlasaElmentodikUjrajatszhatoEsLeptetesNelkulHosszraVegzodik()
         {
-            Ablak.Futtat(() => Gyakorlas(4, "probana", "textBox2", "richTextBox4", "szavakgyakorlasa", "button19", "button18", "kiToolStripMenuItem1", "button4"));
+            Ablak.Futtat(() => Gyakorlas(4, "probana", "textBox2", "richTextBox4", "szavakgyakorlasa", "button19", "button18", "kiToolStripMenuItem1", "button4", "leptetes"));
         }
 
         [Fact]
         public void ASzovegGyakorlasaElmentodikUjrajatszhatoEsLeptetesNelkulHosszraVegzodik()
         {
-            Ablak.Futtat(() => Gyakorlas(5, "probana1", "textBox4", "richTextBox5", "szovegekgyakorlasa", "button16", "button17", "toolStripMenuItem12", "button5"));
+            Ablak.Futtat(() => Gyakorlas(5, "probana1", "textBox4", "richTextBox5", "szovegekgyakorlasa", "button16", "button17", "toolStripMenuItem12", "button5", "leptetes1"));
         }
 
         [Fact]

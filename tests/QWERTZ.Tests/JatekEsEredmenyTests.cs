@@ -29,6 +29,12 @@ namespace QWERTZ.Tests
                 Assert.True(Form1.GameOver);
                 Assert.Equal(1L, Ablak.Ertek("SELECT count(*) FROM jatek"));
                 Assert.StartsWith("Eddigi legjobb eredmény: ", Ablak.Mezo<Label>(form, "label29").Text);
+                Ablak.Ertek("insert into jatek(Highscore, Userszoveg, Felhasznaloazonosito) values(0, 'alma', " + Settings.Default.aktualisfelhasznaloorzo + ");" +
+                    "insert into jatek(Highscore, Userszoveg, Felhasznaloazonosito) values(0, 'körte', 99)");
+                Ablak.Kattint(form, "button12");
+                Ablak.Belep(form, "anna", "titok");
+                Ablak.Mezo<TabControl>(form, "tabControl1").SelectedIndex = 6;
+                Assert.Equal("alma", Ablak.Mezo<TextBox>(form, "textBox12").Text);
                 Ablak.Gepel(form, "textBox12", '\r', true);
                 Assert.False(Form1.GameOver);
             });
