@@ -630,11 +630,11 @@ namespace szakdolgozat_tabcontrollal
 					{
 						for (int i = 0; i < richTextBox5.Text.Length; i++)
 						{
-							if (richTextBox5.Text[i] == '\r')
+							if (richTextBox5.Text[i] == '\r' && i > 0)
 							{
 								richTextBox5.SelectionStart = i - 1;
 								richTextBox5.SelectionLength = 1;
-								richTextBox1.SelectionColor = System.Drawing.Color.Brown;
+								richTextBox5.SelectionColor = System.Drawing.Color.Brown;
 							}
 						}
 

@@ -627,10 +627,10 @@ namespace szakdolgozat_tabcontrollal
                     {
                         for (int i = 0; i < richTextBox5.Text.Length; i++)
                         {
-                            if (richTextBox5.Text[i] == '\n')
+                            if (richTextBox5.Text[i] == '\n' && i > 0)
                             {
                                 // Marks the character before each \n, which is the \r in CRLF
-                                // text. If the text starts with \n this is -1.
+                                // text. A \n at the very start has no character before it.
                                 richTextBox5.SelectionStart = i - 1;
                                 richTextBox5.SelectionLength = 1;
                                 richTextBox5.SelectionColor = Color.Brown;
@@ -755,7 +755,7 @@ namespace szakdolgozat_tabcontrollal
                             for (int i = 0; i < richTextBox5.Text.Length; i++)
                             {
 
-                                if (richTextBox5.Text[i] == '\n')
+                                if (richTextBox5.Text[i] == '\n' && i > 0)
                                 {
                                     richTextBox5.SelectionStart = i - 1;
                                     richTextBox5.SelectionLength = 1;

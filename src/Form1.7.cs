@@ -723,7 +723,7 @@ namespace szakdolgozat_tabcontrollal
             {
                 for (int i = 0; i < richTextBox5.Text.Length; i++)
                 {
-                    if (richTextBox5.Text[i] == '\n')
+                    if (richTextBox5.Text[i] == '\n' && i > 0)
                     {
                         richTextBox5.SelectionStart = i - 1;
                         richTextBox5.SelectionLength = 1;

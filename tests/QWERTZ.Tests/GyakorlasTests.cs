@@ -182,6 +182,22 @@ namespace QWERTZ.Tests
         }
 
         [Fact]
+        public void ASorvegevelKezdodoVagolapSzovegRandomizalasNelkulIsBetoltodik()
+        {
+            Ablak.Futtat(() =>
+            {
+                Form1 form = Bejelentkezve(5);
+                Ablak.Kattint(form, "kiToolStripMenuItem");
+                string szoveg = "\nElső sor, egy mondat.\nMásodik sor.";
+                Clipboard.SetText(szoveg);
+                Ablak.Kattint(form, "toolStripMenuItem4");
+                Assert.Equal(1L, Ablak.Ertek("SELECT count(*) FROM clipboard WHERE szavak=0"));
+                Ablak.Mezo<ToolStripMenuItem>(form, "szoveggyakorlastoolstrip").DropDownItems[szoveg].PerformClick();
+                Assert.Equal(szoveg, Ablak.Mezo<RichTextBox>(form, "richTextBox5").Text);
+            });
+        }
+
+        [Fact]
         public void AFajlbolBetoltottSzavakMegmaradnakEsEltavolithatok()
         {
             Ablak.Futtat(() =>
