@@ -353,6 +353,7 @@ namespace szakdolgozat_tabcontrollal
                 case ')':
                 case '9': Key9Button.BackColor = Color.Red; Key9Button.ForeColor = Color.Blue; break;
                 case ',':
+                case ';':
                 case '?': bVesszo.BackColor = Color.Red; break;
                 case 'O':
                 case 'o': KeyOButton.BackColor = Color.Red; KeyOButton.ForeColor = Color.Blue; break;
@@ -545,6 +546,7 @@ namespace szakdolgozat_tabcontrollal
                     KeyKButton.BackColor = Color.FromArgb(0, 192, 00);
                     bVesszo.BackColor = Color.FromArgb(0, 192, 00);
                     Key9Button.BackColor = Color.FromArgb(0, 192, 00);
+                    Key9Button.ForeColor = SystemColors.ControlText;
                     KeyOButton.BackColor = Color.FromArgb(0, 0, 192);
                     KeyOButton.ForeColor = Color.Red;
                     KeyLButton.BackColor = Color.FromArgb(0, 0, 192);

@@ -141,6 +141,11 @@ namespace szakdolgozat_tabcontrollal
                 cmds1.ExecuteNonQuery();
 
                 cn.Close();
+                cmdj1.Dispose();
+                cmdk1.Dispose();
+                cmdl1.Dispose();
+                cmdm1.Dispose();
+                cmds1.Dispose();
                 
                 comboBox1vizsgal();
                 comboBox2vizsgal();
@@ -178,13 +183,13 @@ namespace szakdolgozat_tabcontrollal
 
             // With a non-zero setting, buttons 10–12 are enabled only when the selected entry
             // equals felhasznalonev.
-            if (felhasznalonev.Length > 0 && listBox1.SelectedItem.ToString() != felhasznalonev && Properties.Settings.Default.aktualisfelhasznaloorzo != 0)
+            if (felhasznalonev.Length > 0 && listBox1.GetItemText(listBox1.SelectedItem) != felhasznalonev && Properties.Settings.Default.aktualisfelhasznaloorzo != 0)
             {
                 button10.Enabled = false;
                 button11.Enabled = false;
                 button12.Enabled = false;
             }
-            if (felhasznalonev.Length > 0 && listBox1.SelectedItem.ToString() == felhasznalonev && Properties.Settings.Default.aktualisfelhasznaloorzo != 0)
+            if (felhasznalonev.Length > 0 && listBox1.GetItemText(listBox1.SelectedItem) == felhasznalonev && Properties.Settings.Default.aktualisfelhasznaloorzo != 0)
             {
                 button10.Enabled = true;
                 button11.Enabled = true;
@@ -446,7 +451,7 @@ namespace szakdolgozat_tabcontrollal
                 case 8:
                 case 9:
 
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.HotTrack), e.Bounds);
+                    e.Graphics.FillRectangle(SystemBrushes.HotTrack, e.Bounds);
                     break;
             }
 
@@ -456,7 +461,10 @@ namespace szakdolgozat_tabcontrollal
             // tab border.
             _TabRect.Inflate(-2, -2);
 
-            e.Graphics.DrawString(this.tabControl1.TabPages[e.Index].Text, new Font("Microsoft Sans Serif", 13), SystemBrushes.Desktop, _TabRect);
+            using (Font betutipus = new Font("Microsoft Sans Serif", 13))
+            {
+                e.Graphics.DrawString(this.tabControl1.TabPages[e.Index].Text, betutipus, SystemBrushes.Desktop, _TabRect);
+            }
         }
 
         
