@@ -23,47 +23,47 @@ namespace szakdolgozat_tabcontrollal
 		/// </summary>
 		private void adatbaziskeres1()
 		{
-			string baba = "Data Source=QWERTZ.db;Version=3;";
-			string szove = "SELECT eleresiut FROM szovegek where szavak=0 and felhasznaloazonosito=@felhasznaloazonosito";
-			using (SQLiteConnection añ = new SQLiteConnection(baba))
+			string kapcsolatszoveg = "Data Source=QWERTZ.db;Version=3;";
+			string lekerdezessql = "SELECT eleresiut FROM szovegek where szavak=0 and felhasznaloazonosito=@felhasznaloazonosito";
+			using (SQLiteConnection kapcsolat = new SQLiteConnection(kapcsolatszoveg))
 			{
-				SQLiteCommand command = new SQLiteCommand(szove, añ);
+				SQLiteCommand command = new SQLiteCommand(lekerdezessql, kapcsolat);
 				command.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
-				añ.Open();
-				SQLiteDataReader tt = command.ExecuteReader();
-				while (tt.Read())
+				kapcsolat.Open();
+				SQLiteDataReader utvonalolvaso = command.ExecuteReader();
+				while (utvonalolvaso.Read())
 				{
 					ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
-					toolStripMenuItem.Text = tt[0].ToString();
-					toolStripMenuItem.Name = tt[0].ToString();
+					toolStripMenuItem.Text = utvonalolvaso[0].ToString();
+					toolStripMenuItem.Name = utvonalolvaso[0].ToString();
 					toolStripMenuItem.Click += menuitemhand1;
 					// The list collects the path or snippet of every item added, so the items can
 					// be found again later.
 					eltavolitadat1.Add(toolStripMenuItem.Text);
 					szoveggyakorlastoolstrip.DropDownItems.Add(toolStripMenuItem);
 				}
-				tt.Close();
-				SQLiteCommand command2 = new SQLiteCommand("SELECT clipboardszoveg FROM clipboard where szavak=0 and felhasznaloazonosito=@felhasznaloazonosito", añ);
+				utvonalolvaso.Close();
+				SQLiteCommand command2 = new SQLiteCommand("SELECT clipboardszoveg FROM clipboard where szavak=0 and felhasznaloazonosito=@felhasznaloazonosito", kapcsolat);
 				command2.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-				SQLiteDataReader as1 = command2.ExecuteReader();
-				while (as1.Read())
+				SQLiteDataReader vagolapolvaso = command2.ExecuteReader();
+				while (vagolapolvaso.Read())
 				{
 					ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
 					// The label keeps the first ten characters plus "...", 13 characters in all,
 					// which the click handler relies on. The full snippet goes into Name so the
 					// handler can still reach it.
-					toolStripMenuItem.Text = as1[0].ToString().Remove(10) + "...";
-					toolStripMenuItem.Name = as1[0].ToString();
+					toolStripMenuItem.Text = vagolapolvaso[0].ToString().Remove(10) + "...";
+					toolStripMenuItem.Name = vagolapolvaso[0].ToString();
 
 					toolStripMenuItem.Click += menuitemhand1;
 					eltavolitadat1.Add(toolStripMenuItem.Name);
 					szoveggyakorlastoolstrip.DropDownItems.Add(toolStripMenuItem);
 				}
-				as1.Close();
+				vagolapolvaso.Close();
 				SQLiteCommand command3 = new SQLiteCommand(@"SELECT hibaskarakterutanikurzorleptetes 
                 FROM szovegekgyakorlasa 
-                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito) and felhasznaloazonosito=@felhasznaloazonosito", añ);
+                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito) and felhasznaloazonosito=@felhasznaloazonosito", kapcsolat);
 				command3.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 				// ExecuteScalar gives null when this user has no row yet, and in that case the
 				// current setting is kept. The query runs a second time to read the value.
@@ -73,13 +73,13 @@ namespace szakdolgozat_tabcontrollal
 				}
 				SQLiteCommand command4 = new SQLiteCommand(@"SELECT randomizalas 
                 FROM szovegekgyakorlasa 
-                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito)  and felhasznaloazonosito=@felhasznaloazonosito", añ);
+                WHERE Szovegekazonosito=(SELECT max(Szovegekazonosito) from szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito)  and felhasznaloazonosito=@felhasznaloazonosito", kapcsolat);
 				command4.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 				if (command4.ExecuteScalar() != null)
 				{
 					legyenrandom= Convert.ToBoolean(command4.ExecuteScalar());
 				}
-				añ.Close();
+				kapcsolat.Close();
 			}
 
 			fejlodeseltuntet();
@@ -96,13 +96,13 @@ namespace szakdolgozat_tabcontrollal
 			if (button17.Visible)
 			{
 				string cmdText = @" update szovegekgyakorlasa set ujra='0' WHERE felhasznaloazonosito=@felhasznaloazonosito";
-				using (SQLiteConnection kápé = new SQLiteConnection("Data Source = QWERTZ.db; Version = 3; "))
+				using (SQLiteConnection kapcsolat = new SQLiteConnection("Data Source = QWERTZ.db; Version = 3; "))
 				{
-					kápé.Open();
-					var update = new SQLiteCommand(cmdText, kápé);
+					kapcsolat.Open();
+					var update = new SQLiteCommand(cmdText, kapcsolat);
 					update.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 					update.ExecuteNonQuery();
-					kápé.Close();
+					kapcsolat.Close();
 				}
 				button16.Visible = false;
 				button17.Visible = false;
@@ -116,20 +116,20 @@ namespace szakdolgozat_tabcontrollal
 		private void listbox2feltolt()
 		{
 			// DISTINCT keeps a lesson finished several times from being joined more than once.
-			string sqlcommand54 = "SELECT distinct leckeneve \r\n                FROM leckék where elvegzett= 1 and felhasznaloazonosito=@felhasznaloazonosito";
+			string leckeneveksql = "SELECT distinct leckeneve \r\n                FROM leckék where elvegzett= 1 and felhasznaloazonosito=@felhasznaloazonosito";
 			string lekerdezes = "";
 			SQLiteConnection alo = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-			var cmd = new SQLiteCommand(sqlcommand54, alo);
+			var cmd = new SQLiteCommand(leckeneveksql, alo);
 			cmd.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 			alo.Open();
-			SQLiteDataReader sqlDataReader = cmd.ExecuteReader();
-			while (sqlDataReader.Read())
+			SQLiteDataReader olvaso = cmd.ExecuteReader();
+			while (olvaso.Read())
 			{
 				// Names are concatenated with no separator and only tested later with Contains and
 				// Replace.
-				lekerdezes += sqlDataReader[0].ToString();
+				lekerdezes += olvaso[0].ToString();
 			}
-			sqlDataReader.Close();
+			olvaso.Close();
 			alo.Close();
 			listBox2.Items.Clear();
 			// No finished lesson for this user means only the first lesson is offered.
@@ -138,14 +138,14 @@ namespace szakdolgozat_tabcontrollal
 				listBox2.Items.Add("Lecke01");
 				return;
 			}
-			StringReader horvat = new StringReader(Properties.Resources.leckek);
+			StringReader leckeolvaso = new StringReader(Properties.Resources.leckek);
 			// Lesson names are read line by line until a line starting with '$'. Peek returns -1
 			// at the end of the text, and the null check then ends the loop.
-			while (horvat.Peek() != '$')
+			while (leckeolvaso.Peek() != '$')
 			{
-				string ostringelo = horvat.ReadLine();
+				string leckenev = leckeolvaso.ReadLine();
 
-				if (ostringelo  == null)
+				if (leckenev  == null)
 				{
 					listBox2.Items.Remove("$");
 					break;
@@ -154,17 +154,17 @@ namespace szakdolgozat_tabcontrollal
 				// Each finished lesson found is removed from the joined string. When it becomes
 				// empty, the next resource line, the next lesson, is added as well. For example,
 				// with "Lecke01Lecke02" done, both are listed and then Lecke03.
-				if (lekerdezes.Contains(ostringelo ))
+				if (lekerdezes.Contains(leckenev ))
 				{
-					listBox2.Items.Add(ostringelo );
-					lekerdezes = lekerdezes.Replace(ostringelo , "");
+					listBox2.Items.Add(leckenev );
+					lekerdezes = lekerdezes.Replace(leckenev , "");
 					if (lekerdezes == "")
 					{
-						listBox2.Items.Add(horvat.ReadLine());
+						listBox2.Items.Add(leckeolvaso.ReadLine());
 					}
 				}
 			}
-			horvat.Close();
+			leckeolvaso.Close();
 		}
 
 		/// <summary>
@@ -196,13 +196,13 @@ namespace szakdolgozat_tabcontrollal
 			{
 				SQLiteCommand command = new SQLiteCommand("SELECT szoveg FROM karakterekgyakorlasa WHERE ujraazonosito = 0 and felhasznaloazonosito=@felhasznaloazonosito", myConnection);
 				command.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-				SQLiteDataReader sqlDataReader = command.ExecuteReader();
-				while (sqlDataReader.Read())
+				SQLiteDataReader olvaso = command.ExecuteReader();
+				while (olvaso.Read())
 				{
-					richTextBox1.AppendText(sqlDataReader[0].ToString());
-					teljes += sqlDataReader[0].ToString();
+					richTextBox1.AppendText(olvaso[0].ToString());
+					teljes += olvaso[0].ToString();
 				}
-				sqlDataReader.Close();
+				olvaso.Close();
 				SQLiteCommand command6 = new SQLiteCommand("SELECT bekezdesekszama FROM karakterekgyakorlasa WHERE ujraazonosito = 0 and felhasznaloazonosito=@felhasznaloazonosito", myConnection);
 				command6.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 				// The paragraph count of the saved exercise is restored into the control so the
@@ -223,43 +223,43 @@ namespace szakdolgozat_tabcontrollal
 		/// </summary>
 		private void adatbaziskeres()
 		{
-			string baba = "Data Source=QWERTZ.db;Version=3;";
-			string szove = @"SELECT eleresiut FROM szovegek where szavak= 1 and felhasznaloazonosito=@felhasznaloazonosito;";
-			using (SQLiteConnection añ = new SQLiteConnection(baba))
+			string kapcsolatszoveg = "Data Source=QWERTZ.db;Version=3;";
+			string lekerdezessql = @"SELECT eleresiut FROM szovegek where szavak= 1 and felhasznaloazonosito=@felhasznaloazonosito;";
+			using (SQLiteConnection kapcsolat = new SQLiteConnection(kapcsolatszoveg))
 			{
-				SQLiteCommand command = new SQLiteCommand(szove, añ);
+				SQLiteCommand command = new SQLiteCommand(lekerdezessql, kapcsolat);
 				command.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
-				añ.Open();
-				SQLiteDataReader tt = command.ExecuteReader();
-				while (tt.Read())
+				kapcsolat.Open();
+				SQLiteDataReader utvonalolvaso = command.ExecuteReader();
+				while (utvonalolvaso.Read())
 				{
 					ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
-					toolStripMenuItem.Text = tt[0].ToString();
-					toolStripMenuItem.Name = tt[0].ToString();
+					toolStripMenuItem.Text = utvonalolvaso[0].ToString();
+					toolStripMenuItem.Name = utvonalolvaso[0].ToString();
 
 					toolStripMenuItem.Click += menuitemhand;
 					eltavolitadat.Add(toolStripMenuItem.Text);
 					másSzövegekToolStripMenuItem.DropDownItems.Add(toolStripMenuItem);
 				}
-				tt.Close();
-				SQLiteCommand command2 = new SQLiteCommand(@"SELECT clipboardszoveg FROM clipboard where szavak= 1 and felhasznaloazonosito=@felhasznaloazonosito;", añ);
+				utvonalolvaso.Close();
+				SQLiteCommand command2 = new SQLiteCommand(@"SELECT clipboardszoveg FROM clipboard where szavak= 1 and felhasznaloazonosito=@felhasznaloazonosito;", kapcsolat);
 				command2.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-				SQLiteDataReader as1 = command2.ExecuteReader();
-				while (as1.Read())
+				SQLiteDataReader vagolapolvaso = command2.ExecuteReader();
+				while (vagolapolvaso.Read())
 				{
 					ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
-					toolStripMenuItem.Text = as1[0].ToString().Remove(10) + "...";
-					toolStripMenuItem.Name = as1[0].ToString();
+					toolStripMenuItem.Text = vagolapolvaso[0].ToString().Remove(10) + "...";
+					toolStripMenuItem.Name = vagolapolvaso[0].ToString();
 
 					toolStripMenuItem.Click += menuitemhand;
 					eltavolitadat.Add(toolStripMenuItem.Name);
 					másSzövegekToolStripMenuItem.DropDownItems.Add(toolStripMenuItem);
 				}
-				as1.Close();
+				vagolapolvaso.Close();
 				SQLiteCommand command3 = new SQLiteCommand(@"SELECT hibaskarakterutanikurzorleptetes 
                 FROM szavakgyakorlasa 
-                WHERE szavakazonosito=(SELECT max(szavakazonosito) from szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito) and felhasznaloazonosito=@felhasznaloazonosito", añ);
+                WHERE szavakazonosito=(SELECT max(szavakazonosito) from szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznaloazonosito) and felhasznaloazonosito=@felhasznaloazonosito", kapcsolat);
 				command3.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 				// When no row matches, leptetes keeps its current value.
 				if (command3.ExecuteScalar() != null)
@@ -268,7 +268,7 @@ namespace szakdolgozat_tabcontrollal
 				}
 
 
-				añ.Close();
+				kapcsolat.Close();
 			}
 			fejlodeseltuntet1();
 			szavakfeltolt();
@@ -284,13 +284,13 @@ namespace szakdolgozat_tabcontrollal
 			if (button18.Visible)
 			{
 				string cmdText = @" update szavakgyakorlasa set ujra='0' WHERE felhasznaloazonosito=@felhasznaloazonosito";
-				using (SQLiteConnection kápé = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;"))
+				using (SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;"))
 				{
-					kápé.Open();
-					var update = new SQLiteCommand(cmdText, kápé);
+					kapcsolat.Open();
+					var update = new SQLiteCommand(cmdText, kapcsolat);
 					update.Parameters.AddWithValue("@felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
 					update.ExecuteNonQuery();
-					kápé.Close();
+					kapcsolat.Close();
 				}
 				button19.Visible = false;
 				button18.Visible = false;
@@ -492,18 +492,18 @@ namespace szakdolgozat_tabcontrollal
 			listBox1.Items.Clear();
 			string connectionString = "Data Source=QWERTZ.db;Version=3;";
 			string sql = "SELECT felhasznalonev FROM felhasznalok";
-			using (SQLiteConnection añ = new SQLiteConnection(connectionString))
+			using (SQLiteConnection kapcsolat = new SQLiteConnection(connectionString))
 			{
-				SQLiteCommand command = new SQLiteCommand(sql, añ);
+				SQLiteCommand command = new SQLiteCommand(sql, kapcsolat);
 
-				añ.Open();
-				SQLiteDataReader sqlDataReader = command.ExecuteReader();
-				while (sqlDataReader.Read())
+				kapcsolat.Open();
+				SQLiteDataReader olvaso = command.ExecuteReader();
+				while (olvaso.Read())
 				{
-					listBox1.Items.Add(sqlDataReader[0]);
+					listBox1.Items.Add(olvaso[0]);
 				}
-				sqlDataReader.Close();
-				añ.Close();
+				olvaso.Close();
+				kapcsolat.Close();
 			}
 
 			if (listBox1.Items.Count > 0)
@@ -594,14 +594,14 @@ namespace szakdolgozat_tabcontrollal
 				{
 
 					StreamReader streamReader1 = new StreamReader(utvonal1, Encoding.Default);
-					StringBuilder stringBuilder5 = new StringBuilder();
+					StringBuilder beolvasott = new StringBuilder();
 					mennyi = 0; 
 					ResetPractice();
 					szavakteljes1 = "";
 					szavakteljesholtartunk = "";
 					while (streamReader1.Peek() != -1)
 					{
-						stringBuilder5.Append(streamReader1.ReadLine() + "\r");
+						beolvasott.Append(streamReader1.ReadLine() + "\r");
 						mennyi++;
 						// Integer division, so every four read lines count as one paragraph. With
 						// a value of 2, lines 1 to 7 give 0 or 1 and are kept, and line 8 gives 2
@@ -609,11 +609,11 @@ namespace szakdolgozat_tabcontrollal
 						// holds the full line count.
 						if ((decimal)(mennyi / 4) < numericUpDown3.Value)
 						{
-							szavakteljesholtartunk = stringBuilder5.ToString();
+							szavakteljesholtartunk = beolvasott.ToString();
 						}
 					}
 					streamReader1.Close();
-					stringBuilder5 = null;
+					beolvasott = null;
 					richTextBox5.Text = szavakteljesholtartunk;
 					// Each kept line was given a trailing "\r", so the last one is dropped here to
 					// avoid an empty final line. Both the box and probana1 must lose it to stay
@@ -644,16 +644,16 @@ namespace szakdolgozat_tabcontrollal
 				{
 					szavakteljes1 = "";
 					richTextBox5.Clear();
-					System.Text.StringBuilder stringBuilder = new StringBuilder();
+					System.Text.StringBuilder beolvasott = new StringBuilder();
 
 					StreamReader streamReader = new StreamReader(utvonal1, Encoding.Default);
 					while (streamReader.Peek() != -1)
 					{
-						stringBuilder.Append(streamReader.ReadLine() + " ");
+						beolvasott.Append(streamReader.ReadLine() + " ");
 					}
 					streamReader.Close();
-					szavakteljes1 = stringBuilder.ToString();
-					stringBuilder = null;
+					szavakteljes1 = beolvasott.ToString();
+					beolvasott = null;
 					szavakteljes1 = szavakteljes1.Replace(Environment.NewLine + Environment.NewLine, Environment.NewLine);
 					szavakteljes1 = szavakteljes1.Replace("\r\n\r\n", "\r\n");
 					szavakteljes1 = szavakteljes1.Replace("\r", " ");
@@ -683,34 +683,34 @@ namespace szakdolgozat_tabcontrollal
 		{
 			richTextBox5.Clear();
 			mennyi = 0;
-			string[] sajt = new string[] { "!", ".", "?" };
+			string[] mondatvegek = new string[] { "!", ".", "?" };
 			do
 			{
-				int hanyadszorsajtbol = 0;
-				string string2;
+				int mondatveg = 0;
+				string bekezdes;
 				// A paragraph is three randomly picked sentences, which may repeat. Sentences must
 				// hold at least one item or Next and the index fail.
 				for (int i = 0; i < 3; i++)
 				{
 					// The split removed the original end marks, so each sentence gets a random
 					// "!", "." or "?" instead.
-					hanyadszorsajtbol = random.Next(0, sajt.Length);
+					mondatveg = random.Next(0, mondatvegek.Length);
 
-					int qaz = random.Next(0, Sentences.Length);
-					szteljes1 = szteljes1 + Sentences[qaz] + sajt[hanyadszorsajtbol] + " ";
+					int mondatindex = random.Next(0, Sentences.Length);
+					szteljes1 = szteljes1 + Sentences[mondatindex] + mondatvegek[mondatveg] + " ";
 				}
 				// Capitalises only the first character of the paragraph. A space is written after
 				// every sentence, so the last character is dropped next.
 				string teljesmegint = (szteljes1.Substring(0, 1).ToUpper() + szteljes1.Substring(1));
 				string teljesmegint2 = teljesmegint.Remove(teljesmegint.Length - 1);
-				string2 = "";
+				bekezdes = "";
 
-				string2 = teljesmegint2.Insert(teljesmegint2.Length, "\r");
-				richTextBox5.Text += string2;
-				probana1 += string2;
+				bekezdes = teljesmegint2.Insert(teljesmegint2.Length, "\r");
+				richTextBox5.Text += bekezdes;
+				probana1 += bekezdes;
 				hanyszor2++;
 				szteljes1 = "";
-				string2 = "";
+				bekezdes = "";
 
 			} while (hanyszor2 < (decimal)numericUpDown3.Value);
 			richTextBox5.Text = richTextBox5.Text.Remove(richTextBox5.Text.Length - 1);
@@ -745,17 +745,17 @@ namespace szakdolgozat_tabcontrollal
 		/// </summary>
 		private void szavakfeltolt()
 		{
-			System.Text.StringBuilder stringBuilder = new StringBuilder();
+			System.Text.StringBuilder beolvasott = new StringBuilder();
 			try
 			{
 				StreamReader streamReader = new StreamReader(utvonal, Encoding.Default);
 				while (streamReader.Peek() != -1)
 				{
-					stringBuilder.Append(streamReader.ReadLine() + " ");
+					beolvasott.Append(streamReader.ReadLine() + " ");
 				}
 				streamReader.Close();
-				szavakteljes = stringBuilder.ToString();
-				stringBuilder = null;
+				szavakteljes = beolvasott.ToString();
+				beolvasott = null;
 				szavakteljes = szavakteljes.ToLower();
 				szavakteljes = szavakteljes.Replace("!", "");
 				szavakteljes = szavakteljes.Replace("?", "");
@@ -802,28 +802,28 @@ namespace szakdolgozat_tabcontrollal
 				// repeat and szavaksz must not be empty.
 				for (int i = 0; i < 13; i++)
 				{
-					int qwe = random.Next(0, szavaksz.Length);
-					szteljes = szteljes + szavaksz[qwe] + " ";
+					int szoindex = random.Next(0, szavaksz.Length);
+					szteljes = szteljes + szavaksz[szoindex] + " ";
 				}
 				string teljesmegint = (szteljes.Substring(0, 1).ToUpper() + szteljes.Substring(1));
 				teljesmegint = teljesmegint.Remove(teljesmegint.Length - 1);
-				string string2 = "";
+				string bekezdes = "";
 				// Only the last paragraph ends with "." and no "\r", so the text has no trailing
 				// line break. This relies on hanyszor1 reaching exactly the control's value.
 				if ((decimal)(hanyszor1 + 1) == numericUpDown2.Value)
 				{
-					string2 = teljesmegint.Insert(teljesmegint.Length, ".");
+					bekezdes = teljesmegint.Insert(teljesmegint.Length, ".");
 				}
 				else
 				{
-					string2 = teljesmegint.Insert(teljesmegint.Length, ".\r");
+					bekezdes = teljesmegint.Insert(teljesmegint.Length, ".\r");
 				}
-				richTextBox4.Text += string2;
-				probana += string2;
+				richTextBox4.Text += bekezdes;
+				probana += bekezdes;
 				hanyszor1++;
 				szteljes = "";
 				teljesmegint = "";
-				string2 = "";
+				bekezdes = "";
 			}
 			while (hanyszor1 < (decimal)numericUpDown2.Value);
 			richTextBox4.SelectionStart = 0;

@@ -16,14 +16,14 @@ namespace szakdolgozat_tabcontrollal
         private void hibaszazalek()
         {
             SQLiteConnection cn1 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-            string ppp = "SELECT sum(hibakszama) FROM szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-            string cc1 = "SELECT sum(hibakszama) FROM karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-            string ll = "SELECT sum(hibakszama) FROM leckék WHERE felhasznaloazonosito=@felhasznalo";
-            string ssl1 = "SELECT sum(hibakszama) FROM szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+            string szovegekhibai = "SELECT sum(hibakszama) FROM szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+            string karakterekhibai = "SELECT sum(hibakszama) FROM karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+            string leckekhibai = "SELECT sum(hibakszama) FROM leckék WHERE felhasznaloazonosito=@felhasznalo";
+            string szavakhibai = "SELECT sum(hibakszama) FROM szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
             cn1.Open();
 
 
-            SQLiteCommand cmd1 = new SQLiteCommand(ppp, cn1);
+            SQLiteCommand cmd1 = new SQLiteCommand(szovegekhibai, cn1);
             cmd1.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
             // SUM over zero matching rows returns NULL, which comes back as DBNull, so a table
             // with no rows for this user adds nothing. Each query runs twice: once for the test
@@ -33,21 +33,21 @@ namespace szakdolgozat_tabcontrollal
                 hibaszazalekint += Convert.ToDouble(cmd1.ExecuteScalar());
             }
 
-            SQLiteCommand cmd2 = new SQLiteCommand(cc1, cn1);
+            SQLiteCommand cmd2 = new SQLiteCommand(karakterekhibai, cn1);
             cmd2.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
             if (cmd2.ExecuteScalar() != DBNull.Value)
             {
                 hibaszazalekint += Convert.ToDouble(cmd2.ExecuteScalar());
             }
 
-            SQLiteCommand cmd3 = new SQLiteCommand(ll, cn1);
+            SQLiteCommand cmd3 = new SQLiteCommand(leckekhibai, cn1);
             cmd3.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
             if (cmd3.ExecuteScalar() != DBNull.Value)
             {
                 hibaszazalekint += Convert.ToDouble(cmd3.ExecuteScalar());
             }
 
-            SQLiteCommand cmd4 = new SQLiteCommand(ssl1, cn1);
+            SQLiteCommand cmd4 = new SQLiteCommand(szavakhibai, cn1);
             cmd4.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
             if (cmd4.ExecuteScalar() != DBNull.Value)
             {
@@ -107,29 +107,29 @@ namespace szakdolgozat_tabcontrollal
             // cleared here even though hibaszazalek does not read it.
             if (MessageBox.Show("Biztos benne? Minden adat törlödni fog!", "Adat törlés megerősítése", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                string jn = "DELETE FROM jatek WHERE felhasznaloazonosito=@felhasznalo";
-                string kn = "DELETE FROM karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-                string lnn = "DELETE FROM leckék WHERE felhasznaloazonosito=@felhasznalo";
-                string mnn = "DELETE FROM szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-                string sdl1 = "DELETE FROM szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+                string jatektorles = "DELETE FROM jatek WHERE felhasznaloazonosito=@felhasznalo";
+                string karakterektorles = "DELETE FROM karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+                string leckektorles = "DELETE FROM leckék WHERE felhasznaloazonosito=@felhasznalo";
+                string szavaktorles = "DELETE FROM szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+                string szovegektorles = "DELETE FROM szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
 
                 SQLiteConnection cn = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
                 cn.Open();
 
 
-                SQLiteCommand cmdj1 = new SQLiteCommand(jn, cn);
+                SQLiteCommand cmdj1 = new SQLiteCommand(jatektorles, cn);
                 cmdj1.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
-                SQLiteCommand cmdk1 = new SQLiteCommand(kn, cn);
+                SQLiteCommand cmdk1 = new SQLiteCommand(karakterektorles, cn);
                 cmdk1.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
-               SQLiteCommand cmdl1 = new SQLiteCommand(lnn, cn);
+               SQLiteCommand cmdl1 = new SQLiteCommand(leckektorles, cn);
                 cmdl1.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
-                SQLiteCommand cmdm1 = new SQLiteCommand(mnn, cn);
+                SQLiteCommand cmdm1 = new SQLiteCommand(szavaktorles, cn);
                 cmdm1.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
-                SQLiteCommand cmds1 = new SQLiteCommand(sdl1, cn);
+                SQLiteCommand cmds1 = new SQLiteCommand(szovegektorles, cn);
                 cmds1.Parameters.AddWithValue("@felhasznalo", Properties.Settings.Default.aktualisfelhasznaloorzo);
 
                 // These run one after another on one connection with no transaction. If one

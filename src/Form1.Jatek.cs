@@ -269,9 +269,9 @@ namespace szakdolgozat_tabcontrollal
                 meghal();
                 return;
             }
-            int randx = random.Next(0, osszeskorlevon.Count);
+            int randhely = random.Next(0, osszeskorlevon.Count);
 
-            etel = new Circle { X = osszeskorlevon[randx].X, Y = osszeskorlevon[randx].Y };
+            etel = new Circle { X = osszeskorlevon[randhely].X, Y = osszeskorlevon[randhely].Y };
         }
         private void kepernyofrissit()
         {
@@ -586,17 +586,17 @@ namespace szakdolgozat_tabcontrollal
         }
         private void karaktervarial()
         {
-            int randxx = random.Next(0,4);
-            int randxy = random.Next(0, karakterek.Length);
+            int randirany = random.Next(0,4);
+            int randkarakter = random.Next(0, karakterek.Length);
             do
             {
-                randxy = random.Next(0, karakterek.Length);
+                randkarakter = random.Next(0, karakterek.Length);
 
-            } while (karakterek[randxy] == charfel || karakterek[randxy] == charle || karakterek[randxy] == charbalra || karakterek[randxy] == charjobbra);
-            switch (randxx)
+            } while (karakterek[randkarakter] == charfel || karakterek[randkarakter] == charle || karakterek[randkarakter] == charbalra || karakterek[randkarakter] == charjobbra);
+            switch (randirany)
             {
                 case 0:
-                    charfel = karakterek[randxy];
+                    charfel = karakterek[randkarakter];
                     label31.ForeColor = Color.Red;
                     label32.ForeColor = SystemColors.ControlText;
                     label33.ForeColor = SystemColors.ControlText;
@@ -605,7 +605,7 @@ namespace szakdolgozat_tabcontrollal
                     label31.Text=charfel.ToString();
                     break;
                 case 1:
-                    charle= karakterek[randxy];
+                    charle= karakterek[randkarakter];
                     label34.ForeColor = Color.Red;
                     label32.ForeColor = SystemColors.ControlText;
                     label33.ForeColor = SystemColors.ControlText;
@@ -614,7 +614,7 @@ namespace szakdolgozat_tabcontrollal
                     label34.Text = charle.ToString();
                     break;
                 case 2:
-                    charbalra = karakterek[randxy];
+                    charbalra = karakterek[randkarakter];
                     label32.ForeColor = Color.Red;
                     label31.ForeColor = SystemColors.ControlText;
                     label33.ForeColor = SystemColors.ControlText;
@@ -623,7 +623,7 @@ namespace szakdolgozat_tabcontrollal
                     label32.Text = charbalra.ToString();
                     break;
                 case 3:
-                    charjobbra = karakterek[randxy];
+                    charjobbra = karakterek[randkarakter];
                     label33.ForeColor = Color.Red;
                     label31.ForeColor = SystemColors.ControlText;
                     label32.ForeColor = SystemColors.ControlText;
@@ -676,9 +676,9 @@ namespace szakdolgozat_tabcontrollal
 
         private void button15_Click(object sender, EventArgs e)
         {
-            fejlodes uwu = new fejlodes();
-            uwu.ShowDialog(this);
-            uwu.Dispose();
+            fejlodes fejlodes = new fejlodes();
+            fejlodes.ShowDialog(this);
+            fejlodes.Dispose();
             
         }
 
@@ -756,9 +756,9 @@ namespace szakdolgozat_tabcontrollal
 
         private void button17_Click(object sender, EventArgs e)
         {
-            fejlodes uwu = new fejlodes();
-            uwu.ShowDialog(this);
-            uwu.Dispose();
+            fejlodes fejlodes = new fejlodes();
+            fejlodes.ShowDialog(this);
+            fejlodes.Dispose();
         }
     }
 }

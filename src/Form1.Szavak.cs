@@ -83,13 +83,13 @@ namespace szakdolgozat_tabcontrollal
 				// table. It changes only if that row also belongs to the signed-in user; otherwise
 				// no row is updated.
 				string commandText = " update szavakgyakorlasa set ujra=@ujra WHERE szavakazonosito=(SELECT max(szavakazonosito) from szavakgyakorlasa) and felhasznaloazonosito=@felhasznalo";
-				SQLiteConnection sQLiteConnection = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-				sQLiteConnection.Open();
-				SQLiteCommand updateCommand = new SQLiteCommand(commandText, sQLiteConnection);
+				SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+				kapcsolat.Open();
+				SQLiteCommand updateCommand = new SQLiteCommand(commandText, kapcsolat);
 				updateCommand.Parameters.AddWithValue("@ujra", this.RetryIndex.ToString());
 				updateCommand.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
 				updateCommand.ExecuteNonQuery();
-				sQLiteConnection.Close();
+				kapcsolat.Close();
 				this.RetryIndex += 1;
 			}
 			else
@@ -149,97 +149,97 @@ namespace szakdolgozat_tabcontrollal
 										if (kivalasztott == "Játék")
 										{
 											SQLiteConnection cnn = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-											SQLiteCommand sQLiteCommand = new SQLiteCommand();
-											sQLiteCommand.Connection = cnn;
-											sQLiteCommand.CommandType = CommandType.Text;
+											SQLiteCommand parancs = new SQLiteCommand();
+											parancs.Connection = cnn;
+											parancs.CommandType = CommandType.Text;
 											// %f gives seconds with three decimals, so the
 											// elapsed-time column reads like 00:01:23.456.
-											sQLiteCommand.CommandText = "SELECT Játékazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', Highscore as Highscore, nehezseg as Nehézség FROM jatek where felhasznaloazonosito=@felhasznalo";
-											sQLiteCommand.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-											SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter(sQLiteCommand);
-											DataTable dataTable = new DataTable();
+											parancs.CommandText = "SELECT Játékazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', Highscore as Highscore, nehezseg as Nehézség FROM jatek where felhasznaloazonosito=@felhasznalo";
+											parancs.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+											SQLiteDataAdapter adapter = new SQLiteDataAdapter(parancs);
+											DataTable tabla = new DataTable();
 											// Fill opens the closed connection for the query
 											// itself and closes it again afterwards.
-											sQLiteDataAdapter.Fill(dataTable);
-											this.dataGridView1.DataSource = dataTable;
+											adapter.Fill(tabla);
+											this.dataGridView1.DataSource = tabla;
 											cnn.Close();
-											sQLiteCommand.Dispose();
-											dataTable.Dispose();
-											sQLiteDataAdapter.Dispose();
+											parancs.Dispose();
+											tabla.Dispose();
+											adapter.Dispose();
 										}
 									}
 									else
 									{
 										SQLiteConnection cnn2 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-										SQLiteCommand sQLiteCommand2 = new SQLiteCommand();
-										sQLiteCommand2.Connection = cnn2;
-										sQLiteCommand2.CommandType = CommandType.Text;
-										sQLiteCommand2.CommandText = "SELECT Szovegekazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', bekezdesekszama as 'Bekezdések száma', strftime('%Y-%m-%d %H:%M:%S', aktualisido) as 'Aktuális idő'  FROM szovegekgyakorlasa where felhasznaloazonosito=@felhasznalo";
-										sQLiteCommand2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-										SQLiteDataAdapter sQLiteDataAdapter2 = new SQLiteDataAdapter(sQLiteCommand2);
-										DataTable dataTable2 = new DataTable();
-										sQLiteDataAdapter2.Fill(dataTable2);
-										this.dataGridView1.DataSource = dataTable2;
+										SQLiteCommand parancs2 = new SQLiteCommand();
+										parancs2.Connection = cnn2;
+										parancs2.CommandType = CommandType.Text;
+										parancs2.CommandText = "SELECT Szovegekazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', bekezdesekszama as 'Bekezdések száma', strftime('%Y-%m-%d %H:%M:%S', aktualisido) as 'Aktuális idő'  FROM szovegekgyakorlasa where felhasznaloazonosito=@felhasznalo";
+										parancs2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+										SQLiteDataAdapter adapter2 = new SQLiteDataAdapter(parancs2);
+										DataTable tabla2 = new DataTable();
+										adapter2.Fill(tabla2);
+										this.dataGridView1.DataSource = tabla2;
 										cnn2.Close();
-										dataTable2.Dispose();
-										sQLiteCommand2.Dispose();
-										sQLiteDataAdapter2.Dispose();
+										tabla2.Dispose();
+										parancs2.Dispose();
+										adapter2.Dispose();
 									}
 								}
 								else
 								{
 									SQLiteConnection cnn3 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-									SQLiteCommand sQLiteCommand3 = new SQLiteCommand();
-									sQLiteCommand3.Connection = cnn3;
-									sQLiteCommand3.CommandType = CommandType.Text;
-									sQLiteCommand3.CommandText = "SELECT Szavakazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', bekezdesekszama as 'Bekezdések száma', strftime('%Y-%m-%d %H:%M:%S', aktualisido) as 'Aktuális idő'  FROM szavakgyakorlasa where felhasznaloazonosito=@felhasznalo";
-									sQLiteCommand3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-									SQLiteDataAdapter sQLiteDataAdapter3 = new SQLiteDataAdapter(sQLiteCommand3);
-									DataTable dataTable3 = new DataTable();
-									sQLiteDataAdapter3.Fill(dataTable3);
-									this.dataGridView1.DataSource = dataTable3;
+									SQLiteCommand parancs3 = new SQLiteCommand();
+									parancs3.Connection = cnn3;
+									parancs3.CommandType = CommandType.Text;
+									parancs3.CommandText = "SELECT Szavakazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', bekezdesekszama as 'Bekezdések száma', strftime('%Y-%m-%d %H:%M:%S', aktualisido) as 'Aktuális idő'  FROM szavakgyakorlasa where felhasznaloazonosito=@felhasznalo";
+									parancs3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+									SQLiteDataAdapter adapter3 = new SQLiteDataAdapter(parancs3);
+									DataTable tabla3 = new DataTable();
+									adapter3.Fill(tabla3);
+									this.dataGridView1.DataSource = tabla3;
 									cnn3.Close();
-									dataTable3.Dispose();
-									sQLiteCommand3.Dispose();
-									sQLiteDataAdapter3.Dispose();
+									tabla3.Dispose();
+									parancs3.Dispose();
+									adapter3.Dispose();
 								}
 							}
 							else
 							{
 								SQLiteConnection cnn4 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-								SQLiteCommand sQLiteCommand4 = new SQLiteCommand();
-								sQLiteCommand4.Connection = cnn4;
-								sQLiteCommand4.CommandType = CommandType.Text;
+								SQLiteCommand parancs4 = new SQLiteCommand();
+								parancs4.Connection = cnn4;
+								parancs4.CommandType = CommandType.Text;
 								// Only karakterekgyakorlasa is filtered by ujraazonosito = 1. The
 								// other tables show every row of the user.
-								sQLiteCommand4.CommandText = "SELECT karakterekazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', bekezdesekszama as 'Bekezdések száma', strftime('%Y-%m-%d %H:%M:%S', aktualisdatum) as 'Aktuális idő' FROM karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo AND ujraazonosito= 1";
-								sQLiteCommand4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-								SQLiteDataAdapter sQLiteDataAdapter4 = new SQLiteDataAdapter(sQLiteCommand4);
-								DataTable dataTable4 = new DataTable();
-								sQLiteDataAdapter4.Fill(dataTable4);
-								this.dataGridView1.DataSource = dataTable4;
+								parancs4.CommandText = "SELECT karakterekazonosito as Azonosító, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', bekezdesekszama as 'Bekezdések száma', strftime('%Y-%m-%d %H:%M:%S', aktualisdatum) as 'Aktuális idő' FROM karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo AND ujraazonosito= 1";
+								parancs4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+								SQLiteDataAdapter adapter4 = new SQLiteDataAdapter(parancs4);
+								DataTable tabla4 = new DataTable();
+								adapter4.Fill(tabla4);
+								this.dataGridView1.DataSource = tabla4;
 								cnn4.Close();
-								dataTable4.Dispose();
-								sQLiteCommand4.Dispose();
-								sQLiteDataAdapter4.Dispose();
+								tabla4.Dispose();
+								parancs4.Dispose();
+								adapter4.Dispose();
 							}
 						}
 						else
 						{
 							SQLiteConnection cnn5 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-							SQLiteCommand sQLiteCommand5 = new SQLiteCommand();
-							sQLiteCommand5.Connection = cnn5;
-							sQLiteCommand5.CommandType = CommandType.Text;
-							sQLiteCommand5.CommandText = "SELECT leckeneve as Leckenév,  leckesorszama as Sorszáma, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', strftime('%Y-%m-%d %H:%M:%S', aktualisido)  as 'Aktuális idő'  FROM leckék where felhasznaloazonosito=@felhasznalo";
-							sQLiteCommand5.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-							SQLiteDataAdapter sQLiteDataAdapter5 = new SQLiteDataAdapter(sQLiteCommand5);
-							DataTable dataTable5 = new DataTable();
-							sQLiteDataAdapter5.Fill(dataTable5);
-							this.dataGridView1.DataSource = dataTable5;
+							SQLiteCommand parancs5 = new SQLiteCommand();
+							parancs5.Connection = cnn5;
+							parancs5.CommandType = CommandType.Text;
+							parancs5.CommandText = "SELECT leckeneve as Leckenév,  leckesorszama as Sorszáma, strftime('%H:%M:%f', Elteltido) as 'Eltelt másodpercek', betumasodperc as 'Betű per másodperc', hibakszama as 'Hibák száma', helyeskarakterekszama as 'Karakterek száma', legtobbetelhibazottkarakter as 'Legtöbbet elhibázott karakter', strftime('%Y-%m-%d %H:%M:%S', aktualisido)  as 'Aktuális idő'  FROM leckék where felhasznaloazonosito=@felhasznalo";
+							parancs5.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+							SQLiteDataAdapter adapter5 = new SQLiteDataAdapter(parancs5);
+							DataTable tabla5 = new DataTable();
+							adapter5.Fill(tabla5);
+							this.dataGridView1.DataSource = tabla5;
 							cnn5.Close();
-							dataTable5.Dispose();
-							sQLiteCommand5.Dispose();
-							sQLiteDataAdapter5.Dispose();
+							tabla5.Dispose();
+							parancs5.Dispose();
+							adapter5.Dispose();
 						}
 					}
 				}
@@ -286,75 +286,75 @@ namespace szakdolgozat_tabcontrollal
 									if (kivalasztott == "Szöveghibák")
 									{
 										SQLiteConnection cnn = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-										SQLiteCommand sQLiteCommand = new SQLiteCommand();
-										sQLiteCommand.Connection = cnn;
-										sQLiteCommand.CommandType = CommandType.Text;
+										SQLiteCommand parancs = new SQLiteCommand();
+										parancs.Connection = cnn;
+										parancs.CommandType = CommandType.Text;
 										// SUM over no rows gives NULL, so a user with no saved
 										// results sees an empty cell, not 0.
-										sQLiteCommand.CommandText = "SELECT Sum(Szovegekgyakorlasa.Hibakszama) AS 'Szövegek hibák száma'\r\nFROM Szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-										sQLiteCommand.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-										SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter(sQLiteCommand);
-										DataTable dataTable = new DataTable();
-										sQLiteDataAdapter.Fill(dataTable);
-										this.dataGridView1.DataSource = dataTable;
+										parancs.CommandText = "SELECT Sum(Szovegekgyakorlasa.Hibakszama) AS 'Szövegek hibák száma'\r\nFROM Szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+										parancs.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+										SQLiteDataAdapter adapter = new SQLiteDataAdapter(parancs);
+										DataTable tabla = new DataTable();
+										adapter.Fill(tabla);
+										this.dataGridView1.DataSource = tabla;
 										cnn.Close();
-										sQLiteCommand.Dispose();
-										sQLiteDataAdapter.Dispose();
-										dataTable.Dispose();
+										parancs.Dispose();
+										adapter.Dispose();
+										tabla.Dispose();
 									}
 								}
 								else
 								{
 									SQLiteConnection cnn2 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-									SQLiteCommand sQLiteCommand2 = new SQLiteCommand();
-									sQLiteCommand2.Connection = cnn2;
-									sQLiteCommand2.CommandType = CommandType.Text;
-									sQLiteCommand2.CommandText = "SELECT Sum(Szavakgyakorlasa.Hibakszama) AS 'Szavak hibák száma'\r\nFROM Szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-									sQLiteCommand2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-									SQLiteDataAdapter sQLiteDataAdapter2 = new SQLiteDataAdapter(sQLiteCommand2);
-									DataTable dataTable2 = new DataTable();
-									sQLiteDataAdapter2.Fill(dataTable2);
-									this.dataGridView1.DataSource = dataTable2;
+									SQLiteCommand parancs2 = new SQLiteCommand();
+									parancs2.Connection = cnn2;
+									parancs2.CommandType = CommandType.Text;
+									parancs2.CommandText = "SELECT Sum(Szavakgyakorlasa.Hibakszama) AS 'Szavak hibák száma'\r\nFROM Szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+									parancs2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+									SQLiteDataAdapter adapter2 = new SQLiteDataAdapter(parancs2);
+									DataTable tabla2 = new DataTable();
+									adapter2.Fill(tabla2);
+									this.dataGridView1.DataSource = tabla2;
 									cnn2.Close();
-									sQLiteCommand2.Dispose();
-									sQLiteDataAdapter2.Dispose();
-									dataTable2.Dispose();
+									parancs2.Dispose();
+									adapter2.Dispose();
+									tabla2.Dispose();
 								}
 							}
 							else
 							{
 								SQLiteConnection cnn3 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-								SQLiteCommand sQLiteCommand3 = new SQLiteCommand();
-								sQLiteCommand3.Connection = cnn3;
-								sQLiteCommand3.CommandType = CommandType.Text;
-								sQLiteCommand3.CommandText = "SELECT Sum(Leckék.Hibakszama) AS 'Leckék hibák száma'\r\nFROM Leckék WHERE felhasznaloazonosito=@felhasznalo";
-								sQLiteCommand3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-								SQLiteDataAdapter sQLiteDataAdapter3 = new SQLiteDataAdapter(sQLiteCommand3);
-								DataTable dataTable3 = new DataTable();
-								sQLiteDataAdapter3.Fill(dataTable3);
-								this.dataGridView1.DataSource = dataTable3;
+								SQLiteCommand parancs3 = new SQLiteCommand();
+								parancs3.Connection = cnn3;
+								parancs3.CommandType = CommandType.Text;
+								parancs3.CommandText = "SELECT Sum(Leckék.Hibakszama) AS 'Leckék hibák száma'\r\nFROM Leckék WHERE felhasznaloazonosito=@felhasznalo";
+								parancs3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+								SQLiteDataAdapter adapter3 = new SQLiteDataAdapter(parancs3);
+								DataTable tabla3 = new DataTable();
+								adapter3.Fill(tabla3);
+								this.dataGridView1.DataSource = tabla3;
 								cnn3.Close();
-								sQLiteCommand3.Dispose();
-								sQLiteDataAdapter3.Dispose();
-								dataTable3.Dispose();
+								parancs3.Dispose();
+								adapter3.Dispose();
+								tabla3.Dispose();
 							}
 						}
 						else
 						{
 							SQLiteConnection cnn4 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-							SQLiteCommand sQLiteCommand4 = new SQLiteCommand();
-							sQLiteCommand4.Connection = cnn4;
-							sQLiteCommand4.CommandType = CommandType.Text;
-							sQLiteCommand4.CommandText = "SELECT Sum(Karakterekgyakorlasa.Hibakszama) AS 'Karakter hibák száma'\r\nFROM Karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
-							sQLiteCommand4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-							SQLiteDataAdapter sQLiteDataAdapter4 = new SQLiteDataAdapter(sQLiteCommand4);
-							DataTable dataTable4 = new DataTable();
-							sQLiteDataAdapter4.Fill(dataTable4);
-							this.dataGridView1.DataSource = dataTable4;
+							SQLiteCommand parancs4 = new SQLiteCommand();
+							parancs4.Connection = cnn4;
+							parancs4.CommandType = CommandType.Text;
+							parancs4.CommandText = "SELECT Sum(Karakterekgyakorlasa.Hibakszama) AS 'Karakter hibák száma'\r\nFROM Karakterekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo";
+							parancs4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+							SQLiteDataAdapter adapter4 = new SQLiteDataAdapter(parancs4);
+							DataTable tabla4 = new DataTable();
+							adapter4.Fill(tabla4);
+							this.dataGridView1.DataSource = tabla4;
 							cnn4.Close();
-							sQLiteCommand4.Dispose();
-							sQLiteDataAdapter4.Dispose();
-							dataTable4.Dispose();
+							parancs4.Dispose();
+							adapter4.Dispose();
+							tabla4.Dispose();
 						}
 					}
 				}
@@ -398,76 +398,76 @@ namespace szakdolgozat_tabcontrollal
 									if (kivalasztott == "Szöveg betű per másodperc")
 									{
 										SQLiteConnection cnn = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-										SQLiteCommand sQLiteCommand = new SQLiteCommand();
-										sQLiteCommand.Connection = cnn;
-										sQLiteCommand.CommandType = CommandType.Text;
+										SQLiteCommand parancs = new SQLiteCommand();
+										parancs.Connection = cnn;
+										parancs.CommandType = CommandType.Text;
 										// The average is rounded to three decimals, so 4.12345
 										// shows as 4.123. With no rows, AVG gives NULL and the
 										// cell is empty.
-										sQLiteCommand.CommandText = "SELECT round( Avg(Szovegekgyakorlasa.Betumasodperc),3) AS 'Szövegek gyakorlása betű per másodperc'\r\nFROM szovegekgyakorlasa WHERE szovegekgyakorlasa.felhasznaloazonosito=@felhasznalo";
-										sQLiteCommand.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-										SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter(sQLiteCommand);
-										DataTable dataTable = new DataTable();
-										sQLiteDataAdapter.Fill(dataTable);
-										this.dataGridView1.DataSource = dataTable;
+										parancs.CommandText = "SELECT round( Avg(Szovegekgyakorlasa.Betumasodperc),3) AS 'Szövegek gyakorlása betű per másodperc'\r\nFROM szovegekgyakorlasa WHERE szovegekgyakorlasa.felhasznaloazonosito=@felhasznalo";
+										parancs.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+										SQLiteDataAdapter adapter = new SQLiteDataAdapter(parancs);
+										DataTable tabla = new DataTable();
+										adapter.Fill(tabla);
+										this.dataGridView1.DataSource = tabla;
 										cnn.Close();
-										sQLiteCommand.Dispose();
-										sQLiteDataAdapter.Dispose();
-										dataTable.Dispose();
+										parancs.Dispose();
+										adapter.Dispose();
+										tabla.Dispose();
 									}
 								}
 								else
 								{
 									SQLiteConnection cnn2 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-									SQLiteCommand sQLiteCommand2 = new SQLiteCommand();
-									sQLiteCommand2.Connection = cnn2;
-									sQLiteCommand2.CommandType = CommandType.Text;
-									sQLiteCommand2.CommandText = "SELECT round( Avg(Szavakgyakorlasa.Betumasodperc),3) AS 'Szavak gyakorlása betű per másodperc'\r\nFROM Szavakgyakorlasa WHERE szavakgyakorlasa.felhasznaloazonosito=@felhasznalo";
-									sQLiteCommand2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-									SQLiteDataAdapter sQLiteDataAdapter2 = new SQLiteDataAdapter(sQLiteCommand2);
-									DataTable dataTable2 = new DataTable();
-									sQLiteDataAdapter2.Fill(dataTable2);
-									this.dataGridView1.DataSource = dataTable2;
+									SQLiteCommand parancs2 = new SQLiteCommand();
+									parancs2.Connection = cnn2;
+									parancs2.CommandType = CommandType.Text;
+									parancs2.CommandText = "SELECT round( Avg(Szavakgyakorlasa.Betumasodperc),3) AS 'Szavak gyakorlása betű per másodperc'\r\nFROM Szavakgyakorlasa WHERE szavakgyakorlasa.felhasznaloazonosito=@felhasznalo";
+									parancs2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+									SQLiteDataAdapter adapter2 = new SQLiteDataAdapter(parancs2);
+									DataTable tabla2 = new DataTable();
+									adapter2.Fill(tabla2);
+									this.dataGridView1.DataSource = tabla2;
 									cnn2.Close();
-									sQLiteCommand2.Dispose();
-									sQLiteDataAdapter2.Dispose();
-									dataTable2.Dispose();
+									parancs2.Dispose();
+									adapter2.Dispose();
+									tabla2.Dispose();
 								}
 							}
 							else
 							{
 								SQLiteConnection cnn3 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-								SQLiteCommand sQLiteCommand3 = new SQLiteCommand();
-								sQLiteCommand3.Connection = cnn3;
-								sQLiteCommand3.CommandType = CommandType.Text;
-								sQLiteCommand3.CommandText = "SELECT round( Avg(Leckék.Betumasodperc),3) AS 'Leckék átlag betű per másodperc'\r\nFROM Leckék WHERE leckék.felhasznaloazonosito=@felhasznalo";
-								sQLiteCommand3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-								SQLiteDataAdapter sQLiteDataAdapter3 = new SQLiteDataAdapter(sQLiteCommand3);
-								DataTable dataTable3 = new DataTable();
-								sQLiteDataAdapter3.Fill(dataTable3);
-								this.dataGridView1.DataSource = dataTable3;
+								SQLiteCommand parancs3 = new SQLiteCommand();
+								parancs3.Connection = cnn3;
+								parancs3.CommandType = CommandType.Text;
+								parancs3.CommandText = "SELECT round( Avg(Leckék.Betumasodperc),3) AS 'Leckék átlag betű per másodperc'\r\nFROM Leckék WHERE leckék.felhasznaloazonosito=@felhasznalo";
+								parancs3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+								SQLiteDataAdapter adapter3 = new SQLiteDataAdapter(parancs3);
+								DataTable tabla3 = new DataTable();
+								adapter3.Fill(tabla3);
+								this.dataGridView1.DataSource = tabla3;
 								cnn3.Close();
-								sQLiteCommand3.Dispose();
-								sQLiteDataAdapter3.Dispose();
-								dataTable3.Dispose();
+								parancs3.Dispose();
+								adapter3.Dispose();
+								tabla3.Dispose();
 							}
 						}
 						else
 						{
 							SQLiteConnection cnn4 = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-							SQLiteCommand sQLiteCommand4 = new SQLiteCommand();
-							sQLiteCommand4.Connection = cnn4;
-							sQLiteCommand4.CommandType = CommandType.Text;
-							sQLiteCommand4.CommandText = "SELECT round( Avg(Karakterekgyakorlasa.Betumasodperc),3) AS 'Karakterek gyakorlása betű per másodperc'\r\nFROM karakterekgyakorlasa WHERE karakterekgyakorlasa.felhasznaloazonosito=@felhasznalo";
-							sQLiteCommand4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-							SQLiteDataAdapter sQLiteDataAdapter4 = new SQLiteDataAdapter(sQLiteCommand4);
-							DataTable dataTable4 = new DataTable();
-							sQLiteDataAdapter4.Fill(dataTable4);
-							this.dataGridView1.DataSource = dataTable4;
+							SQLiteCommand parancs4 = new SQLiteCommand();
+							parancs4.Connection = cnn4;
+							parancs4.CommandType = CommandType.Text;
+							parancs4.CommandText = "SELECT round( Avg(Karakterekgyakorlasa.Betumasodperc),3) AS 'Karakterek gyakorlása betű per másodperc'\r\nFROM karakterekgyakorlasa WHERE karakterekgyakorlasa.felhasznaloazonosito=@felhasznalo";
+							parancs4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+							SQLiteDataAdapter adapter4 = new SQLiteDataAdapter(parancs4);
+							DataTable tabla4 = new DataTable();
+							adapter4.Fill(tabla4);
+							this.dataGridView1.DataSource = tabla4;
 							cnn4.Close();
-							sQLiteCommand4.Dispose();
-							sQLiteDataAdapter4.Dispose();
-							dataTable4.Dispose();
+							parancs4.Dispose();
+							adapter4.Dispose();
+							tabla4.Dispose();
 						}
 					}
 				}
@@ -496,7 +496,7 @@ namespace szakdolgozat_tabcontrollal
 			// adding to it.
 			this.ossz = 0;
 			this.hibaszazalekint = 0.0;
-			SQLiteConnection sQLiteConnection = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+			SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
 			// The text and word tables are each read twice, once for flag 0 and once for flag 1.
 			// Rows with any other value of Hibaskarakterutanikurzorleptetes, or NULL, are left out
 			// of the total.
@@ -506,57 +506,57 @@ namespace szakdolgozat_tabcontrollal
 			string cmdText4 = "SELECT sum(helyeskarakterekszama) FROM szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo and Hibaskarakterutanikurzorleptetes=0";
 			string cmdText5 = "SELECT sum(helyeskarakterekszama) FROM szavakgyakorlasa WHERE felhasznaloazonosito=@felhasznalo and Hibaskarakterutanikurzorleptetes=1";
 			string cmdText6 = "SELECT sum(helyeskarakterekszama) FROM szovegekgyakorlasa WHERE felhasznaloazonosito=@felhasznalo and Hibaskarakterutanikurzorleptetes=1";
-			sQLiteConnection.Open();
-			SQLiteCommand sQLiteCommand = new SQLiteCommand(cmdText, sQLiteConnection);
-			sQLiteCommand.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+			kapcsolat.Open();
+			SQLiteCommand parancs = new SQLiteCommand(cmdText, kapcsolat);
+			parancs.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
 			// A SUM over no matching rows returns DBNull, which would make Convert.ToInt32 throw,
 			// so it is skipped. ExecuteScalar runs once for the check and once again for the
 			// value.
-			if (sQLiteCommand.ExecuteScalar() != DBNull.Value)
+			if (parancs.ExecuteScalar() != DBNull.Value)
 			{
 				// Convert.ToInt32 throws an OverflowException if a sum goes beyond the int range.
-				this.ossz += Convert.ToInt32(sQLiteCommand.ExecuteScalar());
+				this.ossz += Convert.ToInt32(parancs.ExecuteScalar());
 			}
-			SQLiteCommand sQLiteCommand2 = new SQLiteCommand(cmdText2, sQLiteConnection);
-			sQLiteCommand2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-			if (sQLiteCommand2.ExecuteScalar() != DBNull.Value)
+			SQLiteCommand parancs2 = new SQLiteCommand(cmdText2, kapcsolat);
+			parancs2.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+			if (parancs2.ExecuteScalar() != DBNull.Value)
 			{
-				this.ossz += Convert.ToInt32(sQLiteCommand2.ExecuteScalar());
+				this.ossz += Convert.ToInt32(parancs2.ExecuteScalar());
 			}
-			SQLiteCommand sQLiteCommand3 = new SQLiteCommand(cmdText3, sQLiteConnection);
-			sQLiteCommand3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-			if (sQLiteCommand3.ExecuteScalar() != DBNull.Value)
+			SQLiteCommand parancs3 = new SQLiteCommand(cmdText3, kapcsolat);
+			parancs3.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+			if (parancs3.ExecuteScalar() != DBNull.Value)
 			{
-				this.ossz += Convert.ToInt32(sQLiteCommand3.ExecuteScalar());
+				this.ossz += Convert.ToInt32(parancs3.ExecuteScalar());
 			}
-			SQLiteCommand sQLiteCommand4 = new SQLiteCommand(cmdText4, sQLiteConnection);
-			sQLiteCommand4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-			if (sQLiteCommand4.ExecuteScalar() != DBNull.Value)
+			SQLiteCommand parancs4 = new SQLiteCommand(cmdText4, kapcsolat);
+			parancs4.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+			if (parancs4.ExecuteScalar() != DBNull.Value)
 			{
-				this.ossz += Convert.ToInt32(sQLiteCommand4.ExecuteScalar());
+				this.ossz += Convert.ToInt32(parancs4.ExecuteScalar());
 			}
-			SQLiteCommand sQLiteCommand5 = new SQLiteCommand(cmdText5, sQLiteConnection);
-			sQLiteCommand5.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-			if (sQLiteCommand5.ExecuteScalar() != DBNull.Value)
+			SQLiteCommand parancs5 = new SQLiteCommand(cmdText5, kapcsolat);
+			parancs5.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+			if (parancs5.ExecuteScalar() != DBNull.Value)
 			{
-				this.ossz += Convert.ToInt32(sQLiteCommand5.ExecuteScalar());
+				this.ossz += Convert.ToInt32(parancs5.ExecuteScalar());
 			}
-			SQLiteCommand sQLiteCommand6 = new SQLiteCommand(cmdText6, sQLiteConnection);
-			sQLiteCommand6.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
-			if (sQLiteCommand6.ExecuteScalar() != DBNull.Value)
+			SQLiteCommand parancs6 = new SQLiteCommand(cmdText6, kapcsolat);
+			parancs6.Parameters.AddWithValue("@felhasznalo", Settings.Default.aktualisfelhasznaloorzo);
+			if (parancs6.ExecuteScalar() != DBNull.Value)
 			{
-				this.ossz += Convert.ToInt32(sQLiteCommand6.ExecuteScalar());
+				this.ossz += Convert.ToInt32(parancs6.ExecuteScalar());
 			}
 			// The label is set before hibaszazalek runs. hibaszazalekint was zeroed at the start
 			// so that the error percentage is recomputed from scratch.
 			this.label43.Text = "Összes beírt karakter: " + this.ossz;
-			sQLiteConnection.Close();
-			sQLiteCommand.Dispose();
-			sQLiteCommand2.Dispose();
-			sQLiteCommand3.Dispose();
-			sQLiteCommand4.Dispose();
-			sQLiteCommand5.Dispose();
-			sQLiteCommand6.Dispose();
+			kapcsolat.Close();
+			parancs.Dispose();
+			parancs2.Dispose();
+			parancs3.Dispose();
+			parancs4.Dispose();
+			parancs5.Dispose();
+			parancs6.Dispose();
 			this.hibaszazalek();
 		}
     
@@ -785,9 +785,9 @@ namespace szakdolgozat_tabcontrollal
 				}
 				if (this.helyeskarakterek2 > 0)
 				{
-					SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-					SQLiteCommand insert2 = new SQLiteCommand("insert into Szavakgyakorlasa(Szavakazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szavakazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", tomorrow);
-					tomorrow.Open();
+					SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+					SQLiteCommand insert2 = new SQLiteCommand("insert into Szavakgyakorlasa(Szavakazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szavakazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", kapcsolat);
+					kapcsolat.Open();
 					insert2.Parameters.AddWithValue("@Szavakazonosito", null);
 					insert2.Parameters.AddWithValue("@Elteltido", this.stopwatch2.Elapsed);
 					insert2.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble(((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00")));
@@ -801,7 +801,7 @@ namespace szakdolgozat_tabcontrollal
 					insert2.Parameters.AddWithValue("@Felhasznaloazonosito", Settings.Default.aktualisfelhasznaloorzo);
 					insert2.Parameters.AddWithValue("@aktualisido", DateTime.Now);
 					insert2.ExecuteNonQuery();
-					tomorrow.Dispose();
+					kapcsolat.Dispose();
 					insert2.Dispose();
 				}
 				if (pontos || this.helyeskarakterek2 > 0)
@@ -936,16 +936,16 @@ namespace szakdolgozat_tabcontrollal
 		/// </summary>
 		private void szavakforrasment(string sql, string szoveg)
 		{
-			SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-			SQLiteCommand insert = new SQLiteCommand(sql, tomorrow);
+			SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+			SQLiteCommand insert = new SQLiteCommand(sql, kapcsolat);
 			insert.Parameters.AddWithValue("@azonosito", null);
 			insert.Parameters.AddWithValue("@szoveg", szoveg);
 			insert.Parameters.AddWithValue("@szavak", true);
 			insert.Parameters.AddWithValue("@Felhasznalonev", this.felhasznalonev);
 			insert.Parameters.AddWithValue("@Felhasznaloazonosito", Settings.Default.aktualisfelhasznaloorzo);
-			tomorrow.Open();
+			kapcsolat.Open();
 			insert.ExecuteNonQuery();
-			tomorrow.Dispose();
+			kapcsolat.Dispose();
 			insert.Dispose();
 		}
 

@@ -99,9 +99,9 @@ namespace szakdolgozat_tabcontrollal
             // characters the rate would divide into a meaningless value, so no row is written.
             if(helyeskarakterek3>0)
                 {
-                    SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-                    SQLiteCommand insert3 = new SQLiteCommand("insert into Szovegekgyakorlasa(Szovegekazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Randomizalas,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szovegekazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Randomizalas,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", tomorrow);
-                    tomorrow.Open();
+                    SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+                    SQLiteCommand insert3 = new SQLiteCommand("insert into Szovegekgyakorlasa(Szovegekazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Randomizalas,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szovegekazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Randomizalas,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", kapcsolat);
+                    kapcsolat.Open();
                     // Passing null for the id column lets SQLite assign the row key.
                     insert3.Parameters.AddWithValue("@Szovegekazonosito", null);
                     insert3.Parameters.AddWithValue("@Elteltido", stopwatch3.Elapsed);
@@ -122,7 +122,7 @@ namespace szakdolgozat_tabcontrollal
                     insert3.Parameters.AddWithValue("@Felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
                     insert3.Parameters.AddWithValue("@aktualisido", DateTime.Now);
                     insert3.ExecuteNonQuery();
-                    tomorrow.Dispose();
+                    kapcsolat.Dispose();
                     insert3.Dispose();
                 }
                 lbltime3.Text = "Eltelt idő " + stopwatch3.Elapsed.ToString(@"mm\:ss\:fff");
@@ -185,9 +185,9 @@ namespace szakdolgozat_tabcontrollal
                 // was stored.
                 if (helyeskarakterek3>0)
                 {                    
-                    SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
-                    SQLiteCommand insert3 = new SQLiteCommand("insert into Szovegekgyakorlasa(Szovegekazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Randomizalas,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szovegekazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Randomizalas,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", tomorrow);
-                    tomorrow.Open();
+                    SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+                    SQLiteCommand insert3 = new SQLiteCommand("insert into Szovegekgyakorlasa(Szovegekazonosito, Elteltido,Betumasodperc,Hibakszama,Helyeskarakterekszama,legtobbetelhibazottkarakter,Bekezdesekszama,Hibaskarakterutanikurzorleptetes,Randomizalas,Felhasznalonev,ujra,Felhasznaloazonosito,aktualisido) values(@Szovegekazonosito, @Elteltido,@Betumasodperc,@Hibakszama,@Helyeskarakterekszama,@legtobbetelhibazottkarakter,@Bekezdesekszama,@Hibaskarakterutanikurzorleptetes,@Randomizalas,@Felhasznalonev,@ujra,@Felhasznaloazonosito,@aktualisido)", kapcsolat);
+                    kapcsolat.Open();
                     insert3.Parameters.AddWithValue("@Szovegekazonosito", null);
                     insert3.Parameters.AddWithValue("@Elteltido", stopwatch3.Elapsed);
                     insert3.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble(((double)helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00")));
@@ -202,7 +202,7 @@ namespace szakdolgozat_tabcontrollal
                     insert3.Parameters.AddWithValue("@Felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
                     insert3.Parameters.AddWithValue("@aktualisido", DateTime.Now);
                     insert3.ExecuteNonQuery();
-                    tomorrow.Dispose();
+                    kapcsolat.Dispose();
                     insert3.Dispose();
                     button16.Visible = true;
                     if (RetryCount > 1)
@@ -695,7 +695,7 @@ namespace szakdolgozat_tabcontrollal
                 szovegek3 = utvonal1;
                 igaz1 = 0;
                 szovegfeltolt();
-                SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+                SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
                 SQLiteCommand insert3 = new SQLiteCommand("insert into Szovegek(Szovegazonosito, Eleresiut,szavak,Felhasznalonev,Felhasznaloazonosito) values(@Szovegazonosito, @Eleresiut,@szavak,@Felhasznalonev,@Felhasznaloazonosito)");
                 insert3.Parameters.AddWithValue("@Szovegazonosito", null);
                 insert3.Parameters.AddWithValue("@Eleresiut", openFileDialog2.FileName);
@@ -703,10 +703,10 @@ namespace szakdolgozat_tabcontrollal
                 insert3.Parameters.AddWithValue("@szavak", false);
                 insert3.Parameters.AddWithValue("@Felhasznalonev", felhasznalonev);
                 insert3.Parameters.AddWithValue("@Felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-                insert3.Connection = tomorrow;
-                tomorrow.Open();
+                insert3.Connection = kapcsolat;
+                kapcsolat.Open();
                 insert3.ExecuteNonQuery();
-                tomorrow.Dispose();
+                kapcsolat.Dispose();
                 insert3.Dispose();
                 ActiveControl = label26;
             }
@@ -764,17 +764,17 @@ namespace szakdolgozat_tabcontrollal
                                 }
 
                             }
-                            SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+                            SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
                             SQLiteCommand insert3 = new SQLiteCommand("insert into Clipboard(Clipboardazonosito, clipboardszoveg,szavak,Felhasznalonev,Felhasznaloazonosito) values(@Clipboardazonosito, @clipboardszoveg,@szavak,@Felhasznalonev,@Felhasznaloazonosito)");
                             insert3.Parameters.AddWithValue("@Clipboardazonosito", null);
                             insert3.Parameters.AddWithValue("@clipboardszoveg", Clipboard.GetText(TextDataFormat.UnicodeText));
                             insert3.Parameters.AddWithValue("@szavak", false);
                             insert3.Parameters.AddWithValue("@Felhasznalonev", felhasznalonev);
                             insert3.Parameters.AddWithValue("@Felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-                            insert3.Connection = tomorrow;
-                            tomorrow.Open();
+                            insert3.Connection = kapcsolat;
+                            kapcsolat.Open();
                             insert3.ExecuteNonQuery();
-                            tomorrow.Dispose();
+                            kapcsolat.Dispose();
                             insert3.Dispose();
                             ActiveControl = label26;
                         }
@@ -804,17 +804,17 @@ namespace szakdolgozat_tabcontrollal
                             Sentences = szavakteljes1.Split(new string[] { ". ", "! ", "? ", ".", "!", "?" }, StringSplitOptions.RemoveEmptyEntries);
                             szovegrandomizalasa();
                             igaz1 = 1;
-                            SQLiteConnection tomorrow = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
+                            SQLiteConnection kapcsolat = new SQLiteConnection("Data Source=QWERTZ.db;Version=3;");
                             SQLiteCommand insert3 = new SQLiteCommand("insert into Clipboard(Clipboardazonosito, clipboardszoveg,szavak,Felhasznalonev,Felhasznaloazonosito) values(@Clipboardazonosito, @clipboardszoveg,@szavak,@Felhasznalonev,@Felhasznaloazonosito)");
                             insert3.Parameters.AddWithValue("@Clipboardazonosito", null);
                             insert3.Parameters.AddWithValue("@clipboardszoveg", Clipboard.GetText(TextDataFormat.UnicodeText));
                             insert3.Parameters.AddWithValue("@szavak", false);
                             insert3.Parameters.AddWithValue("@Felhasznalonev", felhasznalonev);
                             insert3.Parameters.AddWithValue("@Felhasznaloazonosito", Properties.Settings.Default.aktualisfelhasznaloorzo);
-                            insert3.Connection = tomorrow;
-                            tomorrow.Open();
+                            insert3.Connection = kapcsolat;
+                            kapcsolat.Open();
                             insert3.ExecuteNonQuery();
-                            tomorrow.Dispose();
+                            kapcsolat.Dispose();
                             insert3.Dispose();
                             ActiveControl = label26;
                         }

@@ -121,8 +121,8 @@ namespace szakdolgozat_tabcontrollal
             // the catch leaves the label as it was.
             try
             {
-                string szar = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString();
-                label1.Text = "Az oszlop neve: " + column + " A Cella: " + szar;
+                string cella = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString();
+                label1.Text = "Az oszlop neve: " + column + " A Cella: " + cella;
             }
             catch (Exception)
             {
