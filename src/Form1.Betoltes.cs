@@ -607,7 +607,7 @@ namespace szakdolgozat_tabcontrollal
 						// a value of 2, lines 1 to 7 give 0 or 1 and are kept, and line 8 gives 2
 						// and stops the snapshot. The file is still read to its end so that mennyi
 						// holds the full line count.
-						if ((decimal)(mennyi / 4) < numericUpDown3.Value)
+						if (mennyi / 4 < numericUpDown3.Value)
 						{
 							szavakteljesholtartunk = beolvasott.ToString();
 						}
@@ -712,7 +712,7 @@ namespace szakdolgozat_tabcontrollal
 				szteljes1 = "";
 				bekezdes = "";
 
-			} while (hanyszor2 < (decimal)numericUpDown3.Value);
+			} while (hanyszor2 < numericUpDown3.Value);
 			richTextBox5.Text = richTextBox5.Text.Remove(richTextBox5.Text.Length - 1);
 			probana1 = probana1.Remove(probana1.Length - 1);
 			richTextBox5.SelectionStart = 0;
@@ -810,7 +810,7 @@ namespace szakdolgozat_tabcontrollal
 				string bekezdes = "";
 				// Only the last paragraph ends with "." and no "\r", so the text has no trailing
 				// line break. This relies on hanyszor1 reaching exactly the control's value.
-				if ((decimal)(hanyszor1 + 1) == numericUpDown2.Value)
+				if (hanyszor1 + 1 == numericUpDown2.Value)
 				{
 					bekezdes = teljesmegint.Insert(teljesmegint.Length, ".");
 				}
@@ -825,7 +825,7 @@ namespace szakdolgozat_tabcontrollal
 				teljesmegint = "";
 				bekezdes = "";
 			}
-			while (hanyszor1 < (decimal)numericUpDown2.Value);
+			while (hanyszor1 < numericUpDown2.Value);
 			richTextBox4.SelectionStart = 0;
 			richTextBox4.SelectionLength = richTextBox4.Text.Length;
 			richTextBox4.SelectionBackColor = System.Drawing.Color.FromArgb(211, 211, 211);

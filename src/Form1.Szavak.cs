@@ -694,10 +694,10 @@ namespace szakdolgozat_tabcontrollal
 		private void timer3_Tick(object sender, EventArgs e)
 		{
 			this.lbltime2.Text = "Eltelt idő " + this.stopwatch2.Elapsed.ToString("mm\\:ss\\:fff");
-			this.eltelt2 = (double)this.stopwatch2.ElapsedMilliseconds;
+			this.eltelt2 = this.stopwatch2.ElapsedMilliseconds;
 			if (this.helyeskarakterek2 > 0)
 			{
-				this.lblbetumasodperc2.Text = "Betű/másodperc " + ((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
+				this.lblbetumasodperc2.Text = "Betű/másodperc " + (this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
 				this.lblhibaszazalek2.Text = "Hibaszázalék " + (this.karakterhibak2 / this.helyeskarakterek2).ToString("0.00%");
 			}
 			this.lblhelyeskarakterek2.Text = "Helyes karakterek száma " + this.helyeskarakterek2;
@@ -775,7 +775,7 @@ namespace szakdolgozat_tabcontrollal
 				this.label9.Text = "Véget ért a szöveg";
 				if (this.helyeskarakterek2 > 0)
 				{
-					this.lblbetumasodperc2.Text = "Betű/másodperc " + ((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
+					this.lblbetumasodperc2.Text = "Betű/másodperc " + (this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00");
 				}
 				this.btnstop2.Visible = false;
 				char most = this.leggyakoribbhiba(this.helytelenkarakterek2);
@@ -790,7 +790,7 @@ namespace szakdolgozat_tabcontrollal
 					kapcsolat.Open();
 					insert2.Parameters.AddWithValue("@Szavakazonosito", null);
 					insert2.Parameters.AddWithValue("@Elteltido", this.stopwatch2.Elapsed);
-					insert2.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble(((double)this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00")));
+					insert2.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble((this.helyeskarakterek2 / (this.eltelt2 / 1000)).ToString("0.00")));
 					insert2.Parameters.AddWithValue("@Hibakszama", (int)this.karakterhibak2);
 					insert2.Parameters.AddWithValue("@Helyeskarakterekszama", this.helyeskarakterek2);
 					insert2.Parameters.AddWithValue("@legtobbetelhibazottkarakter", most.ToString());

@@ -59,7 +59,7 @@ namespace szakdolgozat_tabcontrollal
                 // characters with eltelt3 = 60000 ms gives 120 / 60 = "2.00".
                 if (helyeskarakterek3 > 0)
                 {
-                    lblbetumasodperc3.Text = "Betű/másodperc "+ ((double)helyeskarakterek3 / (eltelt3/1000)).ToString("0.00");
+                    lblbetumasodperc3.Text = "Betű/másodperc "+ (helyeskarakterek3 / (eltelt3/1000)).ToString("0.00");
                 }
                 btnstop3.Visible = false;
                 // A space is the fallback when no wrong character was recorded. The database
@@ -108,7 +108,7 @@ namespace szakdolgozat_tabcontrollal
                     // The rate is rounded by formatting to "0.00" and then parsing back. Both
                     // steps use the current culture, so the stored double matches the label. For
                     // example, 2.345 becomes "2.35", which becomes 2.35.
-                    insert3.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble(((double)helyeskarakterek3 / (eltelt3/1000)).ToString("0.00")));
+                    insert3.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble((helyeskarakterek3 / (eltelt3/1000)).ToString("0.00")));
                     insert3.Parameters.AddWithValue("@Hibakszama", (int)karakterhibak3);
                     insert3.Parameters.AddWithValue("@Helyeskarakterekszama", helyeskarakterek3);
                     insert3.Parameters.AddWithValue("@legtobbetelhibazottkarakter",most.ToString());
@@ -152,7 +152,7 @@ namespace szakdolgozat_tabcontrollal
 
                 if (helyeskarakterek3 > 0)
                 {
-                    lblbetumasodperc3.Text = "Betű/másodperc " + ((double)helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00");
+                    lblbetumasodperc3.Text = "Betű/másodperc " + (helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00");
                 }
                 btnstop3.Visible = false;
                 char mondand3 = ' ';
@@ -190,7 +190,7 @@ namespace szakdolgozat_tabcontrollal
                     kapcsolat.Open();
                     insert3.Parameters.AddWithValue("@Szovegekazonosito", null);
                     insert3.Parameters.AddWithValue("@Elteltido", stopwatch3.Elapsed);
-                    insert3.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble(((double)helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00")));
+                    insert3.Parameters.AddWithValue("@Betumasodperc", Convert.ToDouble((helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00")));
                     insert3.Parameters.AddWithValue("@Hibakszama", (int)karakterhibak3);
                     insert3.Parameters.AddWithValue("@Helyeskarakterekszama", helyeskarakterek3);
                     insert3.Parameters.AddWithValue("@legtobbetelhibazottkarakter", mondand3.ToString());
@@ -277,17 +277,17 @@ namespace szakdolgozat_tabcontrollal
         private void timer4_Tick(object sender, EventArgs e)
         {
             lbltime3.Text = "Eltelt idő " + stopwatch3.Elapsed.ToString(@"mm\:ss\:fff");
-            eltelt3 = (double)stopwatch3.ElapsedMilliseconds;
+            eltelt3 = stopwatch3.ElapsedMilliseconds;
             if (helyeskarakterek3 > 0)
             {
-                lblbetumasodperc3.Text = "Betű/másodperc " + ((double)helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00");
+                lblbetumasodperc3.Text = "Betű/másodperc " + (helyeskarakterek3 / (eltelt3 / 1000)).ToString("0.00");
             }
             if (helyeskarakterek3 > 0)
             {
                 // The error percentage is errors divided by correct characters, not by all
                 // characters typed. It can therefore go above 100%. For example, 3 errors over 10
                 // correct characters shows "30.00%".
-                ErrorPercentLabel.Text = "Hibaszázalék " + ((double)karakterhibak3 / (helyeskarakterek3)).ToString("0.00%");
+                ErrorPercentLabel.Text = "Hibaszázalék " + (karakterhibak3 / (helyeskarakterek3)).ToString("0.00%");
             }
             lblhelyeskarakterek3.Text = "Helyes karakterek száma " + helyeskarakterek3;
             ErrorCountLabel.Text = "Hibák száma: " + karakterhibak3;
