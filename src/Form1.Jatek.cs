@@ -426,7 +426,7 @@ namespace szakdolgozat_tabcontrollal
                     graphics.FillEllipse(pDrawcolor, new Rectangle(Snake[i].X * Width, Snake[i].Y * Height, Width, Height));
                     if (i != 0)
                     {
-                        graphics.DrawString(jatekszovege[i - 1].ToString(), testFont, Brushes.Red, Snake[i].X * Width, Snake[i].Y * Height);
+                        graphics.DrawString(jatekszovege[i - 1].ToString(), jatekbetutipus, Brushes.Red, Snake[i].X * Width, Snake[i].Y * Height);
 
                     }
                     else
@@ -449,7 +449,7 @@ namespace szakdolgozat_tabcontrollal
                         }
 
                     }
-                    graphics.DrawString(jatekszovege[jatekmutato].ToString(), testFont, Brushes.Red, etel.X * Width, etel.Y * Height);
+                    graphics.DrawString(jatekszovege[jatekmutato].ToString(), jatekbetutipus, Brushes.Red, etel.X * Width, etel.Y * Height);
 
                 }
 

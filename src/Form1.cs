@@ -23,7 +23,7 @@ namespace szakdolgozat_tabcontrollal
         /// <summary>
         /// The font is sized in pixels, so its height does not change with the screen DPI setting.
         /// </summary>
-        private Font testFont = new Font(fontName, 32, FontStyle.Regular, GraphicsUnit.Pixel);
+        private Font jatekbetutipus = new Font(fontName, 32, FontStyle.Regular, GraphicsUnit.Pixel);
 
         string[] szavaksz = new string[0];
 
@@ -35,7 +35,7 @@ namespace szakdolgozat_tabcontrollal
 
         public static Direction direction;
 
-        private int[] proba = new[] { 1, 3, 2 };
+        private int[] billentyuzetesfulek = new[] { 1, 3, 2 };
         /// <summary>
         /// The drill alphabet includes the accented Hungarian letters; nemkarakterek holds the
         /// digits and symbols offered when not limited to letters.
@@ -489,11 +489,11 @@ namespace szakdolgozat_tabcontrollal
             // The last selected tab is restored from the settings; the keyboard panel placement
             // and the per-tab loading below depend on which tab this leaves selected.
             tabControl1.SelectTab(szakdolgozat_tabcontrollal.Properties.Settings.Default.tabcontrolhely);
-            // proba lists the tab indexes 1, 3 and 2, the tabs that show the on-screen keyboard.
+            // billentyuzetesfulek lists the tab indexes 1, 3 and 2, the tabs that show the on-screen keyboard.
             // Moving panel1 into the selected tab makes it visible there; otherwise it is parked
             // on the tab at index 1. loc keeps the panel position so it can be placed back at the
             // same point.
-            if (proba.Contains(tabControl1.SelectedIndex))
+            if (billentyuzetesfulek.Contains(tabControl1.SelectedIndex))
             {
                 tabControl1.SelectedTab.Controls.Add(panel1);
                 panel1.Visible = true;
@@ -758,13 +758,13 @@ namespace szakdolgozat_tabcontrollal
         }
 
         /// <summary>
-        /// Tabváltáskor megjegyzi a fület, a billentyűzetet a proba fülekre teszi, és bejelentkezésenként
+        /// Tabváltáskor megjegyzi a fület, a billentyűzetet a billentyuzetesfulek fülekre teszi, és bejelentkezésenként
         /// egyszer betölti a fülek adatait, ahogy a konstruktor az induló fülét.
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             szakdolgozat_tabcontrollal.Properties.Settings.Default.tabcontrolhely = tabControl1.SelectedIndex;
-            if (proba.Contains(tabControl1.SelectedIndex))
+            if (billentyuzetesfulek.Contains(tabControl1.SelectedIndex))
             {
                 tabControl1.SelectedTab.Controls.Add(panel1);
                 panel1.Location = loc;
